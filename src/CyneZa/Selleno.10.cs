@@ -2,6 +2,7 @@ using App.Strings;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -214,8 +215,8 @@ namespace CyneZa
                 messageBox.Text = "서버 버전 확인 중...";
                 messageBox.Refresh();
 
-                string serverVersionUrl = "";
-                string downloadUrl = "";
+                string serverVersionUrl = ConfigurationManager.AppSettings["UpdateVersionUrl"];
+                string downloadUrl = ConfigurationManager.AppSettings["UpdateDownloadUrl"];
 
                 // 현재 로컬 버전
                 Version currentVersion = new Version(Application.ProductVersion);
