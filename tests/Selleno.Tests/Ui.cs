@@ -97,6 +97,12 @@ namespace Selleno.Tests
             timer.Start();
         }
 
+        /// <summary>Queues the answers for the message boxes still to come.</summary>
+        public void Next(params DialogResult[] results)
+        {
+            foreach (DialogResult result in results) answers.Enqueue(result);
+        }
+
         void Answer()
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
