@@ -12,83 +12,71 @@ namespace Selleno.Tests
         [Fact]
         public void CalculatorFromTheExamPageUnlocksTheWindowWhileOpen()
         {
-            Ui.Run(() =>
+            Ui.WithSelleno((form, dialogs) =>
             {
-                using (var dialogs = new Dialogs())
-                using (var form = Ui.StartSelleno(dialogs))
+                Ui.Field<TabControl>(form, "mainTabs").SelectedIndex = 2;
+                Ui.Call(form, "LockFormForSession");
+                bool? unlockedWhileOpen = null;
+                dialogs.OnForm = calculator =>
                 {
-                    Ui.Field<TabControl>(form, "mainTabs").SelectedIndex = 2;
-                    Ui.Call(form, "LockFormForSession");
-                    bool? unlockedWhileOpen = null;
-                    dialogs.OnForm = calculator =>
-                    {
-                        unlockedWhileOpen = calculator is CyneZa.CalculatorForm && form.ControlBox && !form.TopMost;
-                        calculator.Close();
-                    };
-                    Ui.Field<Button>(form, "quizResumeButton").PerformClick();
-                    Assert.True(unlockedWhileOpen);
-                    Assert.False(form.ControlBox);
-                    Assert.True(form.TopMost);
-                    Assert.Equal(FormBorderStyle.FixedDialog, form.FormBorderStyle);
-                }
+                    unlockedWhileOpen = calculator is CyneZa.CalculatorForm && form.ControlBox && !form.TopMost;
+                    calculator.Close();
+                };
+                Ui.Field<Button>(form, "quizResumeButton").PerformClick();
+                Assert.True(unlockedWhileOpen);
+                Assert.False(form.ControlBox);
+                Assert.True(form.TopMost);
+                Assert.Equal(FormBorderStyle.FixedDialog, form.FormBorderStyle);
             });
         }
 
         [Fact]
         public void FinishingByCodeChecksTimeLimitAndCode()
         {
-            Ui.Run(() =>
+            Ui.WithSelleno((form, dialogs) =>
             {
-                using (var dialogs = new Dialogs())
-                using (var form = Ui.StartSelleno(dialogs))
+                var mainTabs = Ui.Field<TabControl>(form, "mainTabs");
+                mainTabs.SelectedIndex = 2;
+                var time = Ui.Field<Label>(form, "countdownLabel");
+                var code = Ui.Field<Label>(form, "actionLabel");
+                var finish = Ui.Field<Button>(form, "feedbackResetButton");
+
+                string Finish(string timeText, params DialogResult[] answers)
                 {
-                    var mainTabs = Ui.Field<TabControl>(form, "mainTabs");
-                    mainTabs.SelectedIndex = 2;
-                    var time = Ui.Field<Label>(form, "countdownLabel");
-                    var code = Ui.Field<Label>(form, "actionLabel");
-                    var finish = Ui.Field<Button>(form, "feedbackResetButton");
-
-                    string Finish(string timeText, params DialogResult[] answers)
-                    {
-                        time.Text = timeText;
-                        dialogs.Seen.Clear();
-                        dialogs.Next(answers);
-                        finish.PerformClick();
-                        return string.Join(" | ", dialogs.Seen);
-                    }
-
-                    Assert.Equal("Please enter exam time in hh:mm:ss format.", Finish("5 minutes"));
-                    Assert.Equal("Maximum exam time allowed is 10 minutes.", Finish("00:10:01"));
-                    code.Text = "XX9";
-                    Assert.Equal("Do you want to start the exam? | Invalid exam code. Exam not started.", Finish("00:10:00", DialogResult.Yes));
-                    Assert.Equal("Do you want to start the exam?", Finish("00:05:00", DialogResult.No));
-                    Assert.Equal(2, mainTabs.SelectedIndex);
-                    Assert.Equal("00:05:00", time.Text);
+                    time.Text = timeText;
+                    dialogs.Seen.Clear();
+                    dialogs.Next(answers);
+                    finish.PerformClick();
+                    return string.Join(" | ", dialogs.Seen);
                 }
+
+                Assert.Equal("Please enter exam time in hh:mm:ss format.", Finish("5 minutes"));
+                Assert.Equal("Maximum exam time allowed is 10 minutes.", Finish("00:10:01"));
+                code.Text = "XX9";
+                Assert.Equal("Do you want to start the exam? | Invalid exam code. Exam not started.", Finish("00:10:00", DialogResult.Yes));
+                Assert.Equal("Do you want to start the exam?", Finish("00:05:00", DialogResult.No));
+                Assert.Equal(2, mainTabs.SelectedIndex);
+                Assert.Equal("00:05:00", time.Text);
             });
         }
 
         [Fact]
         public void ExamKeysThatLeaveThePageAreSwallowed()
         {
-            Ui.Run(() =>
+            Ui.WithSelleno((form, dialogs) =>
             {
-                using (var dialogs = new Dialogs())
-                using (var form = Ui.StartSelleno(dialogs))
+                MethodInfo process = typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance);
+                bool Swallowed(Keys keys)
                 {
-                    MethodInfo process = typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance);
-                    bool Swallowed(Keys keys)
-                    {
-                        var args = new object[] { Message.Create(form.Handle, 0x100, (IntPtr)(int)(keys & Keys.KeyCode), IntPtr.Zero), keys };
-                        return (bool)process.Invoke(form, args);
-                    }
-                    Assert.True(Swallowed(Keys.Left));
-                    Assert.True(Swallowed(Keys.Right));
-                    Assert.True(Swallowed(Keys.Control | Keys.Tab));
-                    Assert.True(Swallowed(Keys.Control | Keys.PageUp));
-                    Assert.False(Swallowed(Keys.A));
-                    Assert.False(Swallowed(Keys.Control | Keys.A));
+                    var args = new object[] { Message.Create(form.Handle, 0x100, (IntPtr)(int)(keys & Keys.KeyCode), IntPtr.Zero), keys };
+                    return (bool)process.Invoke(form, args);
                 }
+                Assert.True(Swallowed(Keys.Left));
+                Assert.True(Swallowed(Keys.Right));
+                Assert.True(Swallowed(Keys.Control | Keys.Tab));
+                Assert.True(Swallowed(Keys.Control | Keys.PageUp));
+                Assert.False(Swallowed(Keys.A));
+                Assert.False(Swallowed(Keys.Control | Keys.A));
             });
         }
 

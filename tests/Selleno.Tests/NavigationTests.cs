@@ -8,24 +8,20 @@ namespace Selleno.Tests
         [Fact]
         public void SideButtonsSelectTheirPageAndCopyTheirCaption()
         {
-            Ui.Run(() =>
+            Ui.WithSelleno((form, dialogs) =>
             {
-                using (var dialogs = new Dialogs())
-                using (var form = Ui.StartSelleno(dialogs))
+                var mainTabs2 = Ui.Field<TabControl>(form, "mainTabs2");
+                var statusLabel = Ui.Field<Label>(form, "statusLabel");
+                Ui.Field<TabControl>(form, "mainTabs").SelectedIndex = 1;
+                // The summary and exam-choice steps go on only once a record is shown.
+                Ui.Field<Label>(form, "footerLabelE").Text = "record";
+                foreach (var (name, page) in new[] { ("exitButton", 0), ("hintButton", 1), ("nextButton", 3), ("resetButton", 4) })
                 {
-                    var mainTabs2 = Ui.Field<TabControl>(form, "mainTabs2");
-                    var statusLabel = Ui.Field<Label>(form, "statusLabel");
-                    Ui.Field<TabControl>(form, "mainTabs").SelectedIndex = 1;
-                    // The summary and exam-choice steps go on only once a record is shown.
-                    Ui.Field<Label>(form, "footerLabelE").Text = "record";
-                    foreach (var (name, page) in new[] { ("exitButton", 0), ("hintButton", 1), ("nextButton", 3), ("resetButton", 4) })
-                    {
-                        var button = Ui.Field<Button>(form, name);
-                        mainTabs2.SelectedIndex = 2;
-                        button.PerformClick();
-                        Assert.Equal(page, mainTabs2.SelectedIndex);
-                        Assert.Equal(button.Text, statusLabel.Text);
-                    }
+                    var button = Ui.Field<Button>(form, name);
+                    mainTabs2.SelectedIndex = 2;
+                    button.PerformClick();
+                    Assert.Equal(page, mainTabs2.SelectedIndex);
+                    Assert.Equal(button.Text, statusLabel.Text);
                 }
             });
         }
@@ -33,39 +29,31 @@ namespace Selleno.Tests
         [Fact]
         public void SummaryWithoutARecordStaysOnItsPage()
         {
-            Ui.Run(() =>
+            Ui.WithSelleno((form, dialogs) =>
             {
-                using (var dialogs = new Dialogs())
-                using (var form = Ui.StartSelleno(dialogs))
-                {
-                    var mainTabs2 = Ui.Field<TabControl>(form, "mainTabs2");
-                    Ui.Field<TabControl>(form, "mainTabs").SelectedIndex = 1;
-                    mainTabs2.SelectedIndex = 2;
-                    int before = dialogs.Seen.Count;
-                    Ui.Field<Button>(form, "resetButton").PerformClick();
-                    Assert.Equal(2, mainTabs2.SelectedIndex);
-                    Assert.Equal(before + 1, dialogs.Seen.Count);
-                }
+                var mainTabs2 = Ui.Field<TabControl>(form, "mainTabs2");
+                Ui.Field<TabControl>(form, "mainTabs").SelectedIndex = 1;
+                mainTabs2.SelectedIndex = 2;
+                int before = dialogs.Seen.Count;
+                Ui.Field<Button>(form, "resetButton").PerformClick();
+                Assert.Equal(2, mainTabs2.SelectedIndex);
+                Assert.Equal(before + 1, dialogs.Seen.Count);
             });
         }
 
         [Fact]
         public void SubjectButtonsSelectTheirExamPage()
         {
-            Ui.Run(() =>
+            Ui.WithSelleno((form, dialogs) =>
             {
-                using (var dialogs = new Dialogs())
-                using (var form = Ui.StartSelleno(dialogs))
+                var chartTabs = Ui.Field<TabControl>(form, "chartTabControl");
+                Ui.Field<TabControl>(form, "mainTabs").SelectedIndex = 2;
+                foreach (var (name, page, title) in new[] { ("chartButtonOne", 3, "optionLabelV"), ("chartButtonThree", 2, "optionLabelP"), ("chartButtonTwo", 1, "optionLabelI"), ("chartButtonFour", 0, "reportLabelSeven") })
                 {
-                    var chartTabs = Ui.Field<TabControl>(form, "chartTabControl");
-                    Ui.Field<TabControl>(form, "mainTabs").SelectedIndex = 2;
-                    foreach (var (name, page, title) in new[] { ("chartButtonOne", 3, "optionLabelV"), ("chartButtonThree", 2, "optionLabelP"), ("chartButtonTwo", 1, "optionLabelI"), ("chartButtonFour", 0, "reportLabelSeven") })
-                    {
-                        var button = Ui.Field<Button>(form, name);
-                        button.PerformClick();
-                        Assert.Equal(page, chartTabs.SelectedIndex);
-                        Assert.Equal(button.Text, Ui.Field<Label>(form, title).Text);
-                    }
+                    var button = Ui.Field<Button>(form, name);
+                    button.PerformClick();
+                    Assert.Equal(page, chartTabs.SelectedIndex);
+                    Assert.Equal(button.Text, Ui.Field<Label>(form, title).Text);
                 }
             });
         }
@@ -73,21 +61,17 @@ namespace Selleno.Tests
         [Fact]
         public void ReturnToStartAsksAndOnYesShowsTheSignInPage()
         {
-            Ui.Run(() =>
+            Ui.WithSelleno((form, dialogs) =>
             {
-                using (var dialogs = new Dialogs())
-                using (var form = Ui.StartSelleno(dialogs))
-                {
-                    var mainTabs = Ui.Field<TabControl>(form, "mainTabs");
-                    var signOut = Ui.Field<Button>(form, "skipButton");
-                    mainTabs.SelectedIndex = 1;
-                    dialogs.Next(DialogResult.No);
-                    signOut.PerformClick();
-                    Assert.Equal(1, mainTabs.SelectedIndex);
-                    dialogs.Next(DialogResult.Yes);
-                    signOut.PerformClick();
-                    Assert.Equal(0, mainTabs.SelectedIndex);
-                }
+                var mainTabs = Ui.Field<TabControl>(form, "mainTabs");
+                var signOut = Ui.Field<Button>(form, "skipButton");
+                mainTabs.SelectedIndex = 1;
+                dialogs.Next(DialogResult.No);
+                signOut.PerformClick();
+                Assert.Equal(1, mainTabs.SelectedIndex);
+                dialogs.Next(DialogResult.Yes);
+                signOut.PerformClick();
+                Assert.Equal(0, mainTabs.SelectedIndex);
             });
         }
     }

@@ -11,26 +11,22 @@ namespace Selleno.Tests
         [Fact]
         public void RemovingAnItemMovesTheLaterItemsUpItsLabels()
         {
-            Ui.Run(() =>
+            Ui.WithSelleno((form, dialogs) =>
             {
-                using (var dialogs = new Dialogs())
-                using (var form = Ui.StartSelleno(dialogs))
-                {
-                    Ui.Field<TabControl>(form, "mainTabs").SelectedIndex = 1;
-                    Ui.Field<TabControl>(form, "mainTabs2").SelectedIndex = 0;
-                    // What a found record leaves behind: its items, listed in the box too.
-                    Ui.Field<Label>(form, "footerLabelE").Text = "record";
-                    Ui.Field<List<string>>(form, "answerOptions").AddRange(new[] { "one", "two", "three" });
-                    var itemBox = Ui.Field<ComboBox>(form, "itemBox");
-                    itemBox.Items.AddRange(new object[] { "one", "two", "three" });
-                    itemBox.SelectedItem = "two";
-                    dialogs.Next(DialogResult.Yes);
-                    Ui.Field<Button>(form, "clearButton").PerformClick();
-                    Assert.Equal("one", Ui.Field<Label>(form, "fullNameLabel").Text);
-                    Assert.Equal("three", Ui.Field<Label>(form, "addressLabel").Text);
-                    Assert.Equal("", Ui.Field<Label>(form, "item3Label").Text);
-                    Assert.DoesNotContain("two", itemBox.Items.Cast<object>());
-                }
+                Ui.Field<TabControl>(form, "mainTabs").SelectedIndex = 1;
+                Ui.Field<TabControl>(form, "mainTabs2").SelectedIndex = 0;
+                // What a found record leaves behind: its items, listed in the box too.
+                Ui.Field<Label>(form, "footerLabelE").Text = "record";
+                Ui.Field<List<string>>(form, "answerOptions").AddRange(new[] { "one", "two", "three" });
+                var itemBox = Ui.Field<ComboBox>(form, "itemBox");
+                itemBox.Items.AddRange(new object[] { "one", "two", "three" });
+                itemBox.SelectedItem = "two";
+                dialogs.Next(DialogResult.Yes);
+                Ui.Field<Button>(form, "clearButton").PerformClick();
+                Assert.Equal("one", Ui.Field<Label>(form, "fullNameLabel").Text);
+                Assert.Equal("three", Ui.Field<Label>(form, "addressLabel").Text);
+                Assert.Equal("", Ui.Field<Label>(form, "item3Label").Text);
+                Assert.DoesNotContain("two", itemBox.Items.Cast<object>());
             });
         }
 

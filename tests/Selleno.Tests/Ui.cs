@@ -61,14 +61,23 @@ namespace Selleno.Tests
             }
         }
 
-        /// <summary>Starts the program's main window as Program.Main does and waits until it shows.</summary>
-        public static CyneZa.Selleno StartSelleno(Dialogs dialogs)
+        /// <summary>
+        /// Starts the program's main window as Program.Main does, with its message boxes answered,
+        /// and runs body on it once it shows.
+        /// </summary>
+        public static void WithSelleno(Action<CyneZa.Selleno, Dialogs> body)
         {
-            var form = new CyneZa.Selleno();
-            form.Show();
-            WaitFor(() => form.Visible);
-            Application.DoEvents();
-            return form;
+            Run(() =>
+            {
+                using (var dialogs = new Dialogs())
+                using (var form = new CyneZa.Selleno())
+                {
+                    form.Show();
+                    WaitFor(() => form.Visible);
+                    Application.DoEvents();
+                    body(form, dialogs);
+                }
+            });
         }
 
         public static T Field<T>(object owner, string name) =>

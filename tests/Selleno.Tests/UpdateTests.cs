@@ -19,18 +19,14 @@ namespace Selleno.Tests
             HttpListener server = UpdateServer.UpdateServer.Start(UpdateServer.UpdateServer.DefaultPrefix, version, Installer);
             try
             {
-                Ui.Run(() =>
+                Ui.WithSelleno((form, dialogs) =>
                 {
-                    using (var dialogs = new Dialogs())
-                    using (var form = Ui.StartSelleno(dialogs))
-                    {
-                        Ui.Field<TabControl>(form, "mainTabs").SelectedIndex = 1;
-                        dialogs.Next(answer);
-                        Ui.Field<Button>(form, "footerButton").PerformClick();
-                        Assert.Equal(6, Ui.Field<TabControl>(form, "mainTabs2").SelectedIndex);
-                        Ui.WaitFor(() => finished(form));
-                        shown = Ui.Field<RichTextBox>(form, "messageBox").Text;
-                    }
+                    Ui.Field<TabControl>(form, "mainTabs").SelectedIndex = 1;
+                    dialogs.Next(answer);
+                    Ui.Field<Button>(form, "footerButton").PerformClick();
+                    Assert.Equal(6, Ui.Field<TabControl>(form, "mainTabs2").SelectedIndex);
+                    Ui.WaitFor(() => finished(form));
+                    shown = Ui.Field<RichTextBox>(form, "messageBox").Text;
                 });
             }
             finally
