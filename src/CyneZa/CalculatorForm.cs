@@ -98,6 +98,11 @@ namespace CyneZa
                     Controls.Add(button);
                 }
             }
+
+            // The grid is placed in fixed pixels, so the client area grows to hold it wherever the
+            // form's font scaling has left it smaller.
+            ClientSize = new Size(Math.Max(ClientSize.Width, 2 * startX + buttons.GetLength(1) * (buttonWidth + 5) - 5),
+                Math.Max(ClientSize.Height, startY + buttons.GetLength(0) * (buttonHeight + 5) + 5));
         }
 
         private void DigitButton_Click(object sender, EventArgs e)

@@ -33,6 +33,7 @@ namespace Selleno.Tests
             WithCalculator((calculator, display, dialogs) =>
             {
                 Assert.NotNull(calculator.Icon);
+                Assert.All(calculator.Controls.OfType<Button>(), b => Assert.True(calculator.ClientRectangle.Contains(b.Bounds), b.Text));
                 Press(calculator, "7 + 8 =");
                 Assert.Equal("15", display.Text);
                 Press(calculator, "* 2 =");
