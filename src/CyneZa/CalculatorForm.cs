@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace CyneZa
@@ -109,11 +110,17 @@ namespace CyneZa
         {
             Button button = sender as Button;
 
+            // A number takes one decimal point; a second one within it is ignored.
+            if (button.Text == "." && !isNewCalculation && resultBox.Text.Contains("."))
+            {
+                return;
+            }
+
             // A leading "0" is replaced rather than extended, so pressing 7 on "0" shows "7", not
-            // "07".
+            // "07", and a point there shows "0.", not ".".
             if (isNewCalculation || resultBox.Text == "0")
             {
-                resultBox.Text = button.Text;
+                resultBox.Text = button.Text == "." ? "0." : button.Text;
                 expressionBox.Text += button.Text;
                 isNewCalculation = false;
             }
@@ -129,7 +136,7 @@ namespace CyneZa
             Button button = sender as Button;
             // The shown value becomes the left operand; the next digit press then starts a fresh
             // right operand.
-            number1 = double.Parse(resultBox.Text);
+            number1 = double.Parse(resultBox.Text, CultureInfo.InvariantCulture);
             operation = button.Text;
             expressionBox.Text += " " + button.Text + " ";
             isNewCalculation = true;
@@ -137,7 +144,7 @@ namespace CyneZa
 
         private void EqualButton_Click(object sender, EventArgs e)
         {
-            number2 = double.Parse(resultBox.Text);
+            number2 = double.Parse(resultBox.Text, CultureInfo.InvariantCulture);
             double result = 0;
 
             // With no pending operation none of the cases match and the result stays 0.
@@ -164,8 +171,8 @@ namespace CyneZa
                     break;
             }
 
-            resultBox.Text = result.ToString();
-            expressionBox.Text += " = " + result.ToString();
+            resultBox.Text = result.ToString(CultureInfo.InvariantCulture);
+            expressionBox.Text += " = " + result.ToString(CultureInfo.InvariantCulture);
             isNewCalculation = true;
         }
 
@@ -184,15 +191,15 @@ namespace CyneZa
         /// </summary>
         private void SquareButton_Click(object sender, EventArgs e)
         {
-            double value = double.Parse(resultBox.Text);
+            double value = double.Parse(resultBox.Text, CultureInfo.InvariantCulture);
             double result = value * value;
-            resultBox.Text = result.ToString();
+            resultBox.Text = result.ToString(CultureInfo.InvariantCulture);
             isNewCalculation = true;
         }
 
         private void SquareRootButton_Click(object sender, EventArgs e)
         {
-            double value = double.Parse(resultBox.Text);
+            double value = double.Parse(resultBox.Text, CultureInfo.InvariantCulture);
             // Negative input is refused before Math.Sqrt, which would otherwise give NaN.
             if (value < 0)
             {
@@ -200,7 +207,7 @@ namespace CyneZa
                 return;
             }
             double result = Math.Sqrt(value);
-            resultBox.Text = result.ToString();
+            resultBox.Text = result.ToString(CultureInfo.InvariantCulture);
             isNewCalculation = true;
         }
 

@@ -1,4 +1,6 @@
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using CyneZa;
 using Xunit;
@@ -45,6 +47,28 @@ namespace Selleno.Tests
                 Press(calculator, "^2");
                 Assert.Equal("16", display.Text);
                 Assert.Empty(dialogs.Seen);
+            });
+        }
+
+        [Fact]
+        public void DecimalPointStartsAtZeroCountsOnceAndReadsAlikeInACommaLocale()
+        {
+            WithCalculator((calculator, display, dialogs) =>
+            {
+                CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                try
+                {
+                    Press(calculator, ". 5");
+                    Assert.Equal("0.5", display.Text);
+                    Press(calculator, "+ 1 . 2 . 5 =");
+                    Assert.Equal("1.75", display.Text);
+                    Assert.Empty(dialogs.Seen);
+                }
+                finally
+                {
+                    Thread.CurrentThread.CurrentCulture = culture;
+                }
             });
         }
 
