@@ -773,11 +773,10 @@ namespace CyneZa
                 examTimer.Stop();
                 countdownLabel.Text = StringCache.CachedString664();
                 countdownLabel.ForeColor = Color.Black;
-                // isLocked makes the timeout message and FinishExam run once, even if another tick
-                // arrives while the message box is open.
+                // The timer is stopped above, so no further tick arrives while the message box is
+                // open; FinishExam sets isLocked as it scores, so the finish runs once.
                 if (!isLocked)
                 {
-                    isLocked = true;
                     MessageBox.Show(StringCache.CachedString665(), StringCache.CachedString666(), MessageBoxButtons.OK, MessageBoxIcon.Information);
                     mainTabs.SelectedIndex = 1;
                     FinishExam();

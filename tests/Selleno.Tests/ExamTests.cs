@@ -61,6 +61,26 @@ namespace Selleno.Tests
         }
 
         [Fact]
+        public void TimeRunningOutFinishesAndScoresTheExam()
+        {
+            Ui.WithSelleno((form, dialogs) =>
+            {
+                var mainTabs = Ui.Field<TabControl>(form, "mainTabs");
+                mainTabs.SelectedIndex = 2;
+                // What a started exam leaves once its time is spent: its timer, no seconds left,
+                // and the finish not yet done.
+                Ui.Set(form, "examTimer", new Timer());
+                Ui.Set(form, "questionIndex", 0);
+                Ui.Set(form, "isLocked", false);
+                dialogs.Seen.Clear();
+                Ui.Call(form, "OnExamTick", null, EventArgs.Empty);
+                // The time-up message, then the score (none answered: 0).
+                Assert.Equal(new[] { "", "0" }, dialogs.Seen);
+                Assert.Equal(1, mainTabs.SelectedIndex);
+            });
+        }
+
+        [Fact]
         public void ExamKeysThatLeaveThePageAreSwallowed()
         {
             Ui.WithSelleno((form, dialogs) =>
