@@ -287,6 +287,13 @@ namespace CyneZa
                     client.DownloadProgressChanged += OnDownloadProgressChanged;
                     client.DownloadFileCompleted += (s, ev) =>
                     {
+                        // A failed or cancelled download leaves no whole installer to start.
+                        if (ev.Error != null || ev.Cancelled)
+                        {
+                            messageBox.Text = "버전 확인 오류:\n" + ev.Error?.Message;
+                            return;
+                        }
+
                         messageBox.Text = "다운로드 완료. 설치를 시작합니다...";
                         messageBox.Refresh();
 

@@ -1,6 +1,7 @@
 // Stand-in for the program's update server, which is not part of this source. It answers the
 // version request with one line "version=A.B.C.D" (the version given when it starts) and serves
-// the installer for download. Run: mono UpdateServer.exe VERSION INSTALLER.exe [PREFIX]
+// the installer for download (404 where that file is missing).
+// Run: mono UpdateServer.exe VERSION INSTALLER.exe [PREFIX]
 using System;
 using System.IO;
 using System.Net;
@@ -58,7 +59,7 @@ namespace UpdateServer
                     body = Encoding.UTF8.GetBytes("version=" + version + "\n");
                     context.Response.ContentType = "text/plain";
                     break;
-                case "/program.exe":
+                case "/program.exe" when File.Exists(installerPath):
                     body = File.ReadAllBytes(installerPath);
                     context.Response.ContentType = "application/octet-stream";
                     break;

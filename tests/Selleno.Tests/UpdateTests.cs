@@ -13,10 +13,10 @@ namespace Selleno.Tests
             "..", "..", "..", "..", "..", "stubs", "UpdateInstaller", "bin", "Debug", "net48", "UpdateInstaller.exe"));
 
         /// <summary>Runs the update check from its button against the stand-in server answering version.</summary>
-        static string CheckForUpdate(string version, DialogResult answer, Func<CyneZa.Selleno, bool> finished)
+        static string CheckForUpdate(string version, DialogResult answer, Func<CyneZa.Selleno, bool> finished, string installer = null)
         {
             string shown = null;
-            HttpListener server = UpdateServer.UpdateServer.Start(UpdateServer.UpdateServer.DefaultPrefix, version, Installer);
+            HttpListener server = UpdateServer.UpdateServer.Start(UpdateServer.UpdateServer.DefaultPrefix, version, installer ?? Installer);
             try
             {
                 Ui.WithSelleno((form, dialogs) =>
@@ -52,6 +52,16 @@ namespace Selleno.Tests
             });
             Assert.Equal(100, progress);
             Assert.Contains(Path.Combine(Path.GetTempPath(), "program.exe"), File.ReadAllText(trace));
+        }
+
+        [Fact]
+        public void FailedDownloadIsReportedAndNothingStarted()
+        {
+            string trace = Path.Combine(Path.GetTempPath(), "program.exe.installed");
+            File.Delete(trace);
+            string missing = Path.Combine(Path.GetTempPath(), "no-such-installer.exe");
+            Assert.StartsWith("버전 확인 오류:\n", CheckForUpdate("999.0.0.0", DialogResult.Yes, Shows("버전 확인 오류"), missing));
+            Assert.False(File.Exists(trace));
         }
 
         [Fact]
