@@ -77,6 +77,7 @@ namespace CyneZa
                         if (Convert.ToInt32(await command.ExecuteScalarAsync()) > 0)
                         {
                             MessageBox.Show(StringCache.Mu(), StringCache.CachedString416(), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            UnlockForm();
                             return;
                         }
                     }
@@ -85,6 +86,7 @@ namespace CyneZa
                 string confirmText = $"{StringCache.MV()}{examName}{StringCache.Mv()}{examLevel}{StringCache.MW()}{theoryPercent}{StringCache.Mw()}{practicePercent}{StringCache.MX()}";
                 if (MessageBox.Show(confirmText, StringCache.CachedString719(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 {
+                    UnlockForm();
                     return;
                 }
 
@@ -101,6 +103,7 @@ namespace CyneZa
             }
             catch (Exception ex)
             {
+                UnlockForm();
                 MessageBox.Show(StringCache.MZ() + ex.Message, StringCache.ak(), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

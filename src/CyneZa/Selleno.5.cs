@@ -586,6 +586,7 @@ namespace CyneZa
                 {
                     MessageBox.Show(StringCache.CachedString653(), StringCache.ErrorTitle(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     quizStartButton.Enabled = true;
+                    UnlockForm();
                     return;
                 }
 
@@ -597,11 +598,13 @@ namespace CyneZa
                         cmd.Parameters.AddWithValue(StringCache.UserParameter(), userName);
                         cmd.Parameters.AddWithValue(StringCache.CachedString424(), examName);
                         // One or more existing attempts for this user and exam stops the start.
-                        // Every early return re-enables quizStartButton, which was disabled above.
+                        // Every early return re-enables quizStartButton and unlocks the window, both
+                        // set for the exam above.
                         if (Convert.ToInt32(cmd.ExecuteScalar()) > 0)
                         {
                             MessageBox.Show(StringCache.CachedString655() + examName + StringCache.ExistingExamSuffix(), StringCache.CachedString656(), MessageBoxButtons.OK, MessageBoxIcon.Information);
                             quizStartButton.Enabled = true;
+                            UnlockForm();
                             return;
                         }
                     }
@@ -613,6 +616,7 @@ namespace CyneZa
                 {
                     MessageBox.Show(StringCache.CachedString657(), StringCache.ErrorTitle(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     quizStartButton.Enabled = true;
+                    UnlockForm();
                     return;
                 }
 
@@ -623,6 +627,7 @@ namespace CyneZa
                 {
                     MessageBox.Show(StringCache.CachedString658(), StringCache.ErrorTitle(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     quizStartButton.Enabled = true;
+                    UnlockForm();
                     return;
                 }
 
@@ -699,6 +704,7 @@ namespace CyneZa
             catch (Exception ex)
             {
                 quizStartButton.Enabled = true;
+                UnlockForm();
                 MessageBox.Show(StringCache.CachedString663() + ex.Message, StringCache.ErrorTitle(), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

@@ -61,6 +61,27 @@ namespace Selleno.Tests
         }
 
         [Fact]
+        public void ExamStartsThatStopEarlyLeaveTheWindowUnlocked()
+        {
+            Ui.WithSelleno((form, dialogs) =>
+            {
+                Ui.Field<TabControl>(form, "mainTabs").SelectedIndex = 1;
+                var mainTabs2 = Ui.Field<TabControl>(form, "mainTabs2");
+                // The demo exam stops where it needs the database; the chosen exam stops at once,
+                // with none chosen.
+                foreach (var (page, name) in new[] { (3, "introSubmitButton"), (5, "quizStartButton") })
+                {
+                    mainTabs2.SelectedIndex = page;
+                    int seen = dialogs.Seen.Count;
+                    Ui.Field<Button>(form, name).PerformClick();
+                    Ui.WaitFor(() => dialogs.Seen.Count > seen);
+                    Assert.True(form.ControlBox, name);
+                    Assert.False(form.TopMost, name);
+                }
+            });
+        }
+
+        [Fact]
         public void TimeRunningOutFinishesAndScoresTheExam()
         {
             Ui.WithSelleno((form, dialogs) =>
