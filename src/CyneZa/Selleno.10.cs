@@ -144,6 +144,14 @@ namespace CyneZa
                     .Select(cb => cb.Text.Trim())
                     .ToList();
 
+                // An exam needs at least one subject to start with.
+                if (selectedSubjects.Count == 0)
+                {
+                    MessageBox.Show("Please select at least one subject.", "Selleno", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    exportButton2.Enabled = true;
+                    return;
+                }
+
                 if (CheckExists(studentId, selectedSubjects))
                 {
                     MessageBox.Show(StringCache.mC(), StringCache.mc(), MessageBoxButtons.OK, MessageBoxIcon.Warning);

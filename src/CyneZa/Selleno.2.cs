@@ -138,7 +138,10 @@ namespace CyneZa
         {
             System.Drawing.Drawing2D.GraphicsPath path = new System.Drawing.Drawing2D.GraphicsPath();
             path.AddEllipse(0, 0, pb.Width - 1, pb.Height - 1);
+            Region previousRegion = pb.Region;
             pb.Region = new Region(path);
+            previousRegion?.Dispose();
+            path.Dispose();
         }
 
 
@@ -752,17 +755,8 @@ namespace CyneZa
                             MessageBox.Show(StringCache.CachedString435(), StringCache.CachedString73(), MessageBoxButtons.OK, MessageBoxIcon.Error);
                             return;
                         }
-                        string storedPasswordHash = passwordHash.ToString();
                         string newPassword = this.GenerateRandomString(8);
                         string newPasswordHash = this.ComputeSha256Hex(newPassword);
-
-                        string updateQuery = StringCache.CachedString436();
-                        using (MySqlCommand updateCmd = new MySqlCommand(updateQuery, conn))
-                        {
-                            updateCmd.Parameters.AddWithValue(StringCache.CachedString437(), newPasswordHash);
-                            updateCmd.Parameters.AddWithValue(StringCache.CachedString76(), email);
-                            updateCmd.ExecuteNonQuery();
-                        }
 
                         string smtpGmail = StringCache.CachedString69();
                         string smtpPassword = StringCache.CachedString69();
@@ -783,7 +777,20 @@ namespace CyneZa
                             }
                         }
 
-                        this.SendPasswordEmail(smtpGmail, smtpPassword, email, storedPasswordHash, email, newPassword);
+                        // The new password is stored only once the mail that carries it has gone
+                        // out, so a failed mail leaves the old one in force.
+                        if (!this.SendPasswordEmail(smtpGmail, smtpPassword, email, email, newPassword))
+                        {
+                            return;
+                        }
+
+                        string updateQuery = StringCache.CachedString436();
+                        using (MySqlCommand updateCmd = new MySqlCommand(updateQuery, conn))
+                        {
+                            updateCmd.Parameters.AddWithValue(StringCache.CachedString437(), newPasswordHash);
+                            updateCmd.Parameters.AddWithValue(StringCache.CachedString76(), email);
+                            updateCmd.ExecuteNonQuery();
+                        }
 
                         MessageBox.Show(StringCache.CachedString438(), StringCache.CachedString99(), MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
@@ -795,13 +802,12 @@ namespace CyneZa
             }
         }
 
-        private void SendPasswordEmail(string fromEmail, string fromPassword, string toEmail, string storedHash, string receiverEmail, string newPassword)
+        private bool SendPasswordEmail(string fromEmail, string fromPassword, string toEmail, string receiverEmail, string newPassword)
         {
             try
             {
                 string subjectLine = StringCache.CachedString439();
                 string body = StringCache.CachedString440()
-                              + storedHash
                               + StringCache.CachedString441()
                               + receiverEmail
                               + StringCache.CachedString442()
@@ -824,10 +830,12 @@ namespace CyneZa
                         smtp.Send(mail);
                     }
                 }
+                return true;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(StringCache.CachedString445() + ex.Message, StringCache.CachedString112(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
             }
         }
 

@@ -732,16 +732,17 @@ namespace CyneZa
                 }
             }
 
-            // 重新绑定选项选中事件（防止重复绑定）
-            session.ChoiceA.CheckedChanged -= RecordSecondSessionAnswer;
-            session.ChoiceB.CheckedChanged -= RecordSecondSessionAnswer;
-            session.ChoiceC.CheckedChanged -= RecordSecondSessionAnswer;
-            session.ChoiceD.CheckedChanged -= RecordSecondSessionAnswer;
+            // 重新绑定选项选中事件（防止重复绑定）: each session's answers go to its own recorder.
+            EventHandler record = session == nextSession ? RecordThirdSessionAnswer : (EventHandler)RecordSecondSessionAnswer;
+            session.ChoiceA.CheckedChanged -= record;
+            session.ChoiceB.CheckedChanged -= record;
+            session.ChoiceC.CheckedChanged -= record;
+            session.ChoiceD.CheckedChanged -= record;
             // 正确绑定
-            session.ChoiceA.CheckedChanged += RecordSecondSessionAnswer;
-            session.ChoiceB.CheckedChanged += RecordSecondSessionAnswer;
-            session.ChoiceC.CheckedChanged += RecordSecondSessionAnswer;
-            session.ChoiceD.CheckedChanged += RecordSecondSessionAnswer;
+            session.ChoiceA.CheckedChanged += record;
+            session.ChoiceB.CheckedChanged += record;
+            session.ChoiceC.CheckedChanged += record;
+            session.ChoiceD.CheckedChanged += record;
 
             ColorNavButtons(session);
         }

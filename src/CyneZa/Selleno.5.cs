@@ -130,7 +130,9 @@ namespace CyneZa
             {
                 using (var ms = new MemoryStream((byte[])row[StringCache.CachedString617()]))
                 {
+                    Image previousImage = session.QuestionImage.Image;
                     session.QuestionImage.Image = Image.FromStream(ms);
+                    previousImage?.Dispose();
                 }
                 session.QuestionImage.Visible = true;
             }
@@ -475,6 +477,8 @@ namespace CyneZa
             examDuration = TimeSpan.FromMinutes(n);
             countdownLabel.Text = examDuration.ToString(StringCache.CachedString587());
             countdownLabel.ForeColor = Color.Black;
+            // An earlier countdown stops here, so only the new one ticks.
+            countdownTimer?.Dispose();
             countdownTimer = new System.Windows.Forms.Timer();
             // A tick fires once per second, about 1000 ms.
             countdownTimer.Interval = 1000;
@@ -668,10 +672,12 @@ namespace CyneZa
                 BuildNavButtons();
 
                 // The prev/next buttons are detached from the primary session handlers and driven
-                // by currentSession from here on. Removing a handler that was never attached does
-                // nothing.
+                // by currentSession from here on, once however many exams are started. Removing a
+                // handler that was never attached does nothing.
                 optionButtonB.Click -= GoPreviousPrimary;
                 optionButtonA.Click -= GoNextPrimary;
+                optionButtonB.Click -= GoPreviousSession;
+                optionButtonA.Click -= GoNextSession;
                 optionButtonB.Click += GoPreviousSession;
                 optionButtonA.Click += GoNextSession;
 

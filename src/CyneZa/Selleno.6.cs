@@ -232,6 +232,8 @@ namespace CyneZa
 				WindowState = FormWindowState.Maximized
 			};
 			ppd.ShowDialog();
+			ppd.Dispose();
+			pd.Dispose();
 		}
 
 

@@ -192,7 +192,10 @@ namespace CyneZa
             this.UnlockForm();
             try
             {
-                new CalculatorForm().ShowDialog(this);
+                using (CalculatorForm calculator = new CalculatorForm())
+                {
+                    calculator.ShowDialog(this);
+                }
             }
             catch (Exception ex)
             {
@@ -249,11 +252,7 @@ namespace CyneZa
             }
             var dataRow = dataTable.Rows[0];
             // Convert.ToInt32 throws on a DBNull column, and this method has no try block, so a
-            // null duration or score escapes to the caller.
-            var duration = Convert.ToInt32(dataRow["duration"]);
-            // This doubles the duration and rounds the result, so a duration of 45 gives 90 and
-            // 45.3 is not possible because duration is already an int.
-            var scoreCq1 = (int)Math.Round((double)duration / 200.0 * 400.0);
+            // null score escapes to the caller.
             var minScore = 50;
             var components = new List<(string name, int score)>
             {
@@ -310,14 +309,14 @@ namespace CyneZa
             };
             var label2 = new Label
             {
-                Text = $"Total Marks Obtained: {duration}",
+                Text = $"Total Marks Obtained: {components.Sum(c => c.score)}",
                 Font = new System.Drawing.Font("Arial", 12f),
                 Location = new System.Drawing.Point(10, 70),
                 AutoSize = true
             };
             var label3 = new Label
             {
-                Text = $"Overall Percentage: {scoreCq1}%",
+                Text = $"Overall Percentage: {dataRow["percentage"]}%",
                 Font = new System.Drawing.Font("Arial", 12f, FontStyle.Bold),
                 ForeColor = Color.DarkBlue,
                 Location = new System.Drawing.Point(10, 110),
@@ -355,6 +354,7 @@ namespace CyneZa
             // left panel.
             panel.Controls.Add(panel2);
             form.ShowDialog();
+            form.Dispose();
         }
 
         private async void RefreshAsync(object sender, EventArgs e)

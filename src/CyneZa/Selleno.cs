@@ -648,6 +648,7 @@ namespace CyneZa
             // Region clips both painting and mouse hits, so the cut corners no longer respond to
             // clicks.
             button.Region = new Region(path);
+            path.Dispose();
         }
         private void ApplyHoverCursor(Button button)
         {

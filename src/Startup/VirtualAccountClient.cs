@@ -66,7 +66,7 @@ namespace Startup
 
                     // Both properties must be present; if either is missing the whole reply is
                     // treated as unusable.
-                    JsonDocument jsonDocument = JsonDocument.Parse(responseBody);
+                    using JsonDocument jsonDocument = JsonDocument.Parse(responseBody);
                     if (!jsonDocument.RootElement.TryGetProperty(StringCache.mr(), out var value) || !jsonDocument.RootElement.TryGetProperty(StringCache.mS(), out var value2))
                     {
                         throw new Exception(StringCache.ms());
