@@ -732,7 +732,8 @@ namespace CyneZa
                 }
             }
 
-            // 重新绑定选项选中事件（防止重复绑定）: each session's answers go to its own recorder.
+            // 重新绑定选项选中事件（防止重复绑定）
+            // Each session records into itself: nextSession through RecordThirdSessionAnswer.
             EventHandler record = session == nextSession ? RecordThirdSessionAnswer : (EventHandler)RecordSecondSessionAnswer;
             session.ChoiceA.CheckedChanged -= record;
             session.ChoiceB.CheckedChanged -= record;
