@@ -93,7 +93,7 @@ namespace CyneZa
                     {
                         // Only the four arithmetic operators reach here, and their label text
                         // doubles as the operation key.
-                        button.Click += OtherButton_Click;
+                        button.Click += OperatorButton_Click;
                     }
 
                     Controls.Add(button);
@@ -131,7 +131,7 @@ namespace CyneZa
             }
         }
 
-        private void OtherButton_Click(object sender, EventArgs e)
+        private void OperatorButton_Click(object sender, EventArgs e)
         {
             Button button = sender as Button;
             // The shown value becomes the left operand; the next digit press then starts a fresh

@@ -649,7 +649,7 @@ namespace CyneZa
             saveButton.Size = new Size(150, 34);
             saveButton.TabIndex = 17;
             saveButton.Text = "Pay";
-            saveButton.Click += met_amal_click;
+            saveButton.Click += OnPayClick;
             // 
             // loadButton
             // 
@@ -658,7 +658,7 @@ namespace CyneZa
             loadButton.Size = new Size(150, 34);
             loadButton.TabIndex = 16;
             loadButton.Text = "Delete exam set";
-            loadButton.Click += AddRecord;
+            loadButton.Click += DeleteExamSet;
             // 
             // clearButton
             // 
@@ -859,7 +859,7 @@ namespace CyneZa
             historyLinkOne.Name = "historyLinkOne";
             historyLinkOne.Size = new Size(150, 22);
             historyLinkOne.TabIndex = 0;
-            historyLinkOne.LinkClicked += OnSymptomLink1Clicked;
+            historyLinkOne.LinkClicked += OnHistoryLink1Clicked;
             // 
             // historyLinkTwo
             // 
@@ -867,7 +867,7 @@ namespace CyneZa
             historyLinkTwo.Name = "historyLinkTwo";
             historyLinkTwo.Size = new Size(150, 22);
             historyLinkTwo.TabIndex = 1;
-            historyLinkTwo.LinkClicked += OnSymptomLink2Clicked;
+            historyLinkTwo.LinkClicked += OnHistoryLink2Clicked;
             // 
             // historyLinkThree
             // 
@@ -875,7 +875,7 @@ namespace CyneZa
             historyLinkThree.Name = "historyLinkThree";
             historyLinkThree.Size = new Size(150, 22);
             historyLinkThree.TabIndex = 2;
-            historyLinkThree.LinkClicked += OnSymptomLink3Clicked;
+            historyLinkThree.LinkClicked += OnHistoryLink3Clicked;
             // 
             // historyLinkFour
             // 
@@ -883,7 +883,7 @@ namespace CyneZa
             historyLinkFour.Name = "historyLinkFour";
             historyLinkFour.Size = new Size(150, 22);
             historyLinkFour.TabIndex = 3;
-            historyLinkFour.LinkClicked += OnSymptomLink4Clicked;
+            historyLinkFour.LinkClicked += OnHistoryLink4Clicked;
             // 
             // historyLinkFive
             // 
@@ -891,7 +891,7 @@ namespace CyneZa
             historyLinkFive.Name = "historyLinkFive";
             historyLinkFive.Size = new Size(150, 22);
             historyLinkFive.TabIndex = 4;
-            historyLinkFive.LinkClicked += OnSymptomLink5Clicked;
+            historyLinkFive.LinkClicked += OnHistoryLink5Clicked;
             // 
             // historyLinkSix
             // 
@@ -899,7 +899,7 @@ namespace CyneZa
             historyLinkSix.Name = "historyLinkSix";
             historyLinkSix.Size = new Size(150, 22);
             historyLinkSix.TabIndex = 5;
-            historyLinkSix.LinkClicked += OnSymptomLink6Clicked;
+            historyLinkSix.LinkClicked += OnHistoryLink6Clicked;
             // 
             // historyLinkSeven
             // 
@@ -907,7 +907,7 @@ namespace CyneZa
             historyLinkSeven.Name = "historyLinkSeven";
             historyLinkSeven.Size = new Size(150, 22);
             historyLinkSeven.TabIndex = 6;
-            historyLinkSeven.LinkClicked += OnSymptomLink7Clicked;
+            historyLinkSeven.LinkClicked += OnHistoryLink7Clicked;
             // 
             // historyLinkEight
             // 
@@ -915,7 +915,7 @@ namespace CyneZa
             historyLinkEight.Name = "historyLinkEight";
             historyLinkEight.Size = new Size(150, 22);
             historyLinkEight.TabIndex = 7;
-            historyLinkEight.LinkClicked += OnSymptomLink8Clicked;
+            historyLinkEight.LinkClicked += OnHistoryLink8Clicked;
             // 
             // historyGroupBox
             // 
@@ -1034,7 +1034,7 @@ namespace CyneZa
             chartButtonOne.Size = new Size(150, 34);
             chartButtonOne.TabIndex = 3;
             chartButtonOne.Text = "Subject 4";
-            chartButtonOne.Click += OnFourthOptionSelected;
+            chartButtonOne.Click += ShowFourthSubjectPage;
             // 
             // chartButtonTwo
             // 
@@ -1043,7 +1043,7 @@ namespace CyneZa
             chartButtonTwo.Size = new Size(150, 34);
             chartButtonTwo.TabIndex = 1;
             chartButtonTwo.Text = "Subject 2";
-            chartButtonTwo.Click += OnSecondOptionSelected;
+            chartButtonTwo.Click += ShowSecondSubjectPage;
             // 
             // chartButtonThree
             // 
@@ -1052,7 +1052,7 @@ namespace CyneZa
             chartButtonThree.Size = new Size(150, 34);
             chartButtonThree.TabIndex = 2;
             chartButtonThree.Text = "Subject 3";
-            chartButtonThree.Click += OnThirdOptionSelected;
+            chartButtonThree.Click += ShowThirdSubjectPage;
             // 
             // chartButtonFour
             // 
@@ -1061,7 +1061,7 @@ namespace CyneZa
             chartButtonFour.Size = new Size(150, 34);
             chartButtonFour.TabIndex = 0;
             chartButtonFour.Text = "Subject 1";
-            chartButtonFour.Click += OnFirstOptionSelected;
+            chartButtonFour.Click += ShowFirstSubjectPage;
             // 
             // chartLabelOne
             // 
@@ -2220,7 +2220,7 @@ namespace CyneZa
             gradesButton.Size = new Size(150, 34);
             gradesButton.TabIndex = 8;
             gradesButton.Text = "Load profile";
-            gradesButton.Click += OnSubmitClicked2;
+            gradesButton.Click += OnLoadProfileClick;
             // 
             // gradesLabel
             // 
@@ -2325,7 +2325,7 @@ namespace CyneZa
             exportButton.Size = new Size(150, 34);
             exportButton.TabIndex = 9;
             exportButton.Text = "Start exam";
-            exportButton.Click += OnSignInClicked;
+            exportButton.Click += OnStartGradeExamClick;
             // 
             // gradesExportButton
             // 
@@ -2651,7 +2651,7 @@ namespace CyneZa
             quizResumeButton.Size = new Size(150, 34);
             quizResumeButton.TabIndex = 8;
             quizResumeButton.Text = "Calculator";
-            quizResumeButton.Click += OpenCalendar;
+            quizResumeButton.Click += OpenCalculator;
             // 
             // quizResultsTabPage
             // 

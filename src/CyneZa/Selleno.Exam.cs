@@ -321,7 +321,7 @@ namespace CyneZa
             gradesInfoLabelE.Text = gradeLinkOne.Text;
         }
 
-        private void OnSubmitClicked2(object sender, EventArgs e)
+        private void OnLoadProfileClick(object sender, EventArgs e)
         {
             // While the grade label still shows the placeholder, the filter selection is cleared
             // so no stale filter is left behind.
@@ -391,7 +391,7 @@ namespace CyneZa
             }
         }
 
-        private void OnSignInClicked(object sender, EventArgs e)
+        private void OnStartGradeExamClick(object sender, EventArgs e)
         {
             // exportButton is re-enabled on every early return and on failure. It stays disabled
             // only when an exam actually starts.
@@ -681,7 +681,7 @@ namespace CyneZa
                 optionButtonB.Click += GoPreviousSession;
                 optionButtonA.Click += GoNextSession;
 
-                DisplayThirdSessionQuestion(0);
+                DisplayCurrentSessionQuestion(0);
 
                 // questionIndex holds the remaining exam time in seconds here, not a question
                 // position. For example, 30 minutes gives 1800.
@@ -746,7 +746,7 @@ namespace CyneZa
             if (currentSession.CurrentIndex > 0)
             {
                 currentSession.CurrentIndex--;
-                DisplayThirdSessionQuestion(currentSession.CurrentIndex);
+                DisplayCurrentSessionQuestion(currentSession.CurrentIndex);
             }
         }
 
@@ -755,7 +755,7 @@ namespace CyneZa
             if (currentSession.CurrentIndex < currentSession.Questions.Rows.Count - 1)
             {
                 currentSession.CurrentIndex++;
-                DisplayThirdSessionQuestion(currentSession.CurrentIndex);
+                DisplayCurrentSessionQuestion(currentSession.CurrentIndex);
             }
         }
 

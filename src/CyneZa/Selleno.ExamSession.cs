@@ -80,7 +80,7 @@ namespace CyneZa
             // CurrentIndex is updated before display so later navigation starts from the chosen
             // question.
             currentSession.CurrentIndex = qIndex;
-            DisplayThirdSessionQuestion(qIndex);
+            DisplayCurrentSessionQuestion(qIndex);
         }
         private void OnDownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)
         {

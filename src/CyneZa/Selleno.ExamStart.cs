@@ -97,7 +97,7 @@ namespace CyneZa
                 chartButtonFour.Text = StringCache.CachedString414();
                 reportLabelSeven.Text = StringCache.MY();
                 StartExamSession();
-                StartCountdown(theoryPercent);
+                StartDemoCountdown(theoryPercent);
                 mainTabs.SelectedIndex = 2;
                 MessageBox.Show(StringCache.My(), StringCache.CachedString719(), MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -202,7 +202,7 @@ namespace CyneZa
 
                 reportLabelSeven.Text = chartButtonFour.Text;
                 mainTabs.SelectedIndex = 2;
-                StartCountdown2();
+                StartSubjectCountdown();
                 LockFormForSession();
             }
             catch (Exception ex)

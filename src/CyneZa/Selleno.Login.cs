@@ -698,25 +698,25 @@ namespace CyneZa
 
         #region Forget Password
 
-        private void OnFirstOptionSelected(object sender, EventArgs e)
+        private void ShowFirstSubjectPage(object sender, EventArgs e)
         {
             this.reportLabelSeven.Text = this.chartButtonFour.Text;
             this.chartTabControl.SelectedIndex = 0;
         }
 
-        private void OnSecondOptionSelected(object sender, EventArgs e)
+        private void ShowSecondSubjectPage(object sender, EventArgs e)
         {
             this.optionLabelI.Text = this.chartButtonTwo.Text;
             this.chartTabControl.SelectedIndex = 1;
         }
 
-        private void OnThirdOptionSelected(object sender, EventArgs e)
+        private void ShowThirdSubjectPage(object sender, EventArgs e)
         {
             this.optionLabelP.Text = this.chartButtonThree.Text;
             this.chartTabControl.SelectedIndex = 2;
         }
 
-        private void OnFourthOptionSelected(object sender, EventArgs e)
+        private void ShowFourthSubjectPage(object sender, EventArgs e)
         {
             this.optionLabelV.Text = this.chartButtonOne.Text;
             this.chartTabControl.SelectedIndex = 3;

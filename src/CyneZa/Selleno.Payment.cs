@@ -12,7 +12,7 @@ namespace CyneZa
 
     public partial class Selleno : Form
     {
-        private async void met_amal_click(object sender, EventArgs e)
+        private async void OnPayClick(object sender, EventArgs e)
         {
             string studentID = this.firstNameLabel.Text.Trim();
             // The checks run in order: missing code, then already paid, then a positive amount.
@@ -85,7 +85,7 @@ namespace CyneZa
                             {
                                 paid = true;
                                 SaveRecordValue(studentID, paymentId);
-                                SearchPatient();
+                                LoadStudentRecord();
                                 // This reverses the scaling by 100 used when starting the payment,
                                 // so a returned 1250 shows as 12.50.
                                 decimal paidAmount = (decimal)status[StringCache.AmountField()] / 100m;

@@ -751,7 +751,7 @@ namespace CyneZa
         /// Shows a question of currentSession, with the same range rule as the other display
         /// methods.
         /// </summary>
-        void DisplayThirdSessionQuestion(int index)
+        void DisplayCurrentSessionQuestion(int index)
         {
             if (currentSession == null || currentSession.Questions == null || index < 0 || index >= currentSession.Questions.Rows.Count)
                 return;

@@ -12,7 +12,7 @@ namespace CyneZa
 {
     public partial class Selleno : Form
     {
-        private void SearchPatient()
+        private void LoadStudentRecord()
         {
             string selectedMakadis = examCodeLabel.Text;
             string kodsys = feedbackMessageBox.Text.Trim();
@@ -161,37 +161,37 @@ namespace CyneZa
             statusLabel.Text = hintButton.Text;
             mainTabs2.SelectedIndex = 1;
         }
-        private void OnSymptomLink8Clicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void OnHistoryLink8Clicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // The label keeps the untrimmed link text; only the trimmed text is searched. The
             // eight link handlers differ only in their source link.
             footerLabelN.Text = historyLinkEight.Text; string key = footerLabelN.Text.Trim(); SearchRecords(key);
         }
-        private void OnSymptomLink7Clicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void OnHistoryLink7Clicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             footerLabelN.Text = historyLinkSeven.Text; string key = footerLabelN.Text.Trim(); SearchRecords(key);
         }
-        private void OnSymptomLink6Clicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void OnHistoryLink6Clicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             footerLabelN.Text = historyLinkSix.Text; string key = footerLabelN.Text.Trim(); SearchRecords(key);
         }
-        private void OnSymptomLink5Clicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void OnHistoryLink5Clicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             footerLabelN.Text = historyLinkFive.Text; string key = footerLabelN.Text.Trim(); SearchRecords(key);
         }
-        private void OnSymptomLink4Clicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void OnHistoryLink4Clicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             footerLabelN.Text = historyLinkFour.Text; string key = footerLabelN.Text.Trim(); SearchRecords(key);
         }
-        private void OnSymptomLink3Clicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void OnHistoryLink3Clicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             footerLabelN.Text = historyLinkThree.Text; string key = footerLabelN.Text.Trim(); SearchRecords(key);
         }
-        private void OnSymptomLink2Clicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void OnHistoryLink2Clicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             footerLabelN.Text = historyLinkTwo.Text; string key = footerLabelN.Text.Trim(); SearchRecords(key);
         }
-        private void OnSymptomLink1Clicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void OnHistoryLink1Clicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             footerLabelN.Text = historyLinkOne.Text; string key = footerLabelN.Text.Trim(); SearchRecords(key);
         }
@@ -394,7 +394,7 @@ namespace CyneZa
 
         /// <summary>
         /// There is no catch here; database errors go to the caller. The code comes from codeLabel,
-        /// filled by SearchPatient.
+        /// filled by LoadStudentRecord.
         /// </summary>
         private void SaveRecordValue(string productName, string category)
         {
@@ -470,7 +470,7 @@ namespace CyneZa
             detailIdLabel.Text = r.Cells[StringCache.CachedString425()].Value?.ToString() ?? StringCache.ai();
             detailNameLabel.Text = r.Cells[StringCache.CachedString414()].Value?.ToString() ?? StringCache.ai();
             detailDateLabel.Text = r.Cells[StringCache.CachedString426()].Value?.ToString() ?? StringCache.ai();
-            // detailRoomLabel is later parsed by StartCountdown2 as whole minutes.
+            // detailRoomLabel is later parsed by StartSubjectCountdown as whole minutes.
             detailRoomLabel.Text = r.Cells[StringCache.CachedString427()].Value?.ToString() ?? StringCache.ai();
             detailStatusLabel.Text = r.Cells[StringCache.CachedString428()].Value?.ToString() ?? StringCache.ai();
         }
@@ -486,7 +486,7 @@ namespace CyneZa
             detailStatusLabel.Text = r.Cells[StringCache.CachedString428()].Value?.ToString() ?? StringCache.ai();
         }
 
-        private void StartCountdown2()
+        private void StartSubjectCountdown()
         {
             // Only a positive whole number is accepted: "90" gives 90 minutes, while "1.5", "0"
             // and empty text are rejected.

@@ -562,37 +562,37 @@ namespace CyneZa
 
 		//Part of the Timer code
 		//the timeLimit is given in minutes
-		void StartCountdown(int timeLimit)
+		void StartDemoCountdown(int timeLimit)
 		{
 			// timeLimit is in minutes, e.g. 30 gives 1800 seconds.
 			remainingSeconds = timeLimit * 60;
 			// The old timer is stopped and disposed so its ticks no longer decrement the shared
 			// remainingSeconds.
-			if (countdownTimer2 != null)
+			if (demoCountdownTimer != null)
 			{
-				countdownTimer2.Stop();
-				countdownTimer2.Dispose();
+				demoCountdownTimer.Stop();
+				demoCountdownTimer.Dispose();
 			}
 
-			countdownTimer2 = new System.Windows.Forms.Timer();
-			countdownTimer2.Interval = 1000; // 1 second
-			countdownTimer2.Tick += OnCountdownTick2;
-			countdownTimer2.Start();
+			demoCountdownTimer = new System.Windows.Forms.Timer();
+			demoCountdownTimer.Interval = 1000; // 1 second
+			demoCountdownTimer.Tick += OnDemoCountdownTick;
+			demoCountdownTimer.Start();
 			// The first tick only fires after 1 s, so the full time is drawn right away.
 			UpdateCountdownLabel();
 		}
 
-		void OnCountdownTick2(object sender, EventArgs e)
+		void OnDemoCountdownTick(object sender, EventArgs e)
 		{
 			// The decrement comes first, so the first tick after a 30-minute start shows 1799
 			// seconds, not 1800.
 			remainingSeconds--;
 
-			// The timer is stopped but not disposed here; StartCountdown disposes it on the next
+			// The timer is stopped but not disposed here; StartDemoCountdown disposes it on the next
 			// run.
 			if (remainingSeconds <= 0)
 			{
-				countdownTimer2.Stop();
+				demoCountdownTimer.Stop();
 				countdownLabel.Text = StringCache.CachedString588();
 				countdownLabel.ForeColor = Color.Black;
 				MessageBox.Show(StringCache.CachedString718(), StringCache.CachedString719(), MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -130,7 +130,7 @@ namespace CyneZa
                 {
                     // Each code stops its own timer before finishing, and the null-conditional
                     // call skips a timer that was never created.
-                    countdownTimer2?.Stop();
+                    demoCountdownTimer?.Stop();
                     SubmitExam();
                     return;
                 }
@@ -185,7 +185,7 @@ namespace CyneZa
         {
         }
 
-        private void OpenCalendar(object sender, EventArgs e)
+        private void OpenCalculator(object sender, EventArgs e)
         {
             // The form is unlocked so the modal calculator can be used. Because every exception is
             // caught, the lock is always restored afterwards.
@@ -361,7 +361,7 @@ namespace CyneZa
         {
         }
 
-        private void AddRecord(object sender, EventArgs e)
+        private void DeleteExamSet(object sender, EventArgs e)
         {
             try
             {

@@ -90,7 +90,7 @@ namespace CyneZa
         private Timer scrollTimer;
         private int scrollOffset;
         private TimeSpan examDuration;
-        private Timer countdownTimer2;
+        private Timer demoCountdownTimer;
         private int remainingSeconds;
         private int maxScrollWidth = 600;
         private bool examStarted;
