@@ -1583,7 +1583,7 @@ namespace CyneZa
             optionButtonG.Size = new Size(150, 34);
             optionButtonG.TabIndex = 13;
             optionButtonG.Text = "Next";
-            optionButtonG.Click += GoNextWorking;
+            optionButtonG.Click += GoNextQuaternary;
             // 
             // optionLabelQ
             // 
@@ -1599,7 +1599,7 @@ namespace CyneZa
             optionButtonH.Size = new Size(150, 34);
             optionButtonH.TabIndex = 12;
             optionButtonH.Text = "Previous";
-            optionButtonH.Click += GoPreviousWorking;
+            optionButtonH.Click += GoPreviousQuaternary;
             // 
             // optionRadioM
             // 

@@ -49,31 +49,31 @@ namespace CyneZa
 
             string ans = StringCache.NoAnswerText();
 
-            if (rdo == currentSession2.ChoiceA) ans = StringCache.CachedString618();
-            else if (rdo == currentSession2.ChoiceB) ans = StringCache.CachedString619();
-            else if (rdo == currentSession2.ChoiceC) ans = StringCache.OptionCText();
-            else if (rdo == currentSession2.ChoiceD) ans = StringCache.CachedString620();
+            if (rdo == firstSession.ChoiceA) ans = StringCache.CachedString618();
+            else if (rdo == firstSession.ChoiceB) ans = StringCache.CachedString619();
+            else if (rdo == firstSession.ChoiceC) ans = StringCache.OptionCText();
+            else if (rdo == firstSession.ChoiceD) ans = StringCache.CachedString620();
 
             // Lưu đáp án mới nhất
-            currentSession2.UserAnswers[currentSession2.CurrentIndex] = ans;
+            firstSession.UserAnswers[firstSession.CurrentIndex] = ans;
 
             // Gọi hàm cập nhật màu xanh lá ngay lập tức
-            RefreshNavColors2();
+            ColorFirstSessionNavButtons();
         }
 
         /// <summary>
-        /// This is the same coloring as ColorNavButtons, applied to currentSession2.
+        /// This is the same coloring as ColorNavButtons, applied to firstSession.
         /// </summary>
-        private void RefreshNavColors2()
+        private void ColorFirstSessionNavButtons()
         {
-            foreach (Control c in currentSession2.NavPanel.Controls)
+            foreach (Control c in firstSession.NavPanel.Controls)
             {
                 if (c is Button btn)
                 {
                     int qIndex = (int)btn.Tag;
 
                     // Nếu đã trả lời -> Màu Xanh Lá + Chữ Trắng
-                    if (currentSession2.UserAnswers.ContainsKey(qIndex))
+                    if (firstSession.UserAnswers.ContainsKey(qIndex))
                     {
                         btn.BackColor = Color.Green;
                         btn.ForeColor = Color.White;
@@ -157,110 +157,110 @@ namespace CyneZa
             }
 
             // Gán lại sự kiện cho 4 Radio mới này
-            session.ChoiceA.CheckedChanged -= OnWorkingOptionChecked; session.ChoiceA.CheckedChanged += OnWorkingOptionChecked;
-            session.ChoiceB.CheckedChanged -= OnWorkingOptionChecked; session.ChoiceB.CheckedChanged += OnWorkingOptionChecked;
-            session.ChoiceC.CheckedChanged -= OnWorkingOptionChecked; session.ChoiceC.CheckedChanged += OnWorkingOptionChecked;
-            session.ChoiceD.CheckedChanged -= OnWorkingOptionChecked; session.ChoiceD.CheckedChanged += OnWorkingOptionChecked;
+            session.ChoiceA.CheckedChanged -= OnQuaternaryOptionChecked; session.ChoiceA.CheckedChanged += OnQuaternaryOptionChecked;
+            session.ChoiceB.CheckedChanged -= OnQuaternaryOptionChecked; session.ChoiceB.CheckedChanged += OnQuaternaryOptionChecked;
+            session.ChoiceC.CheckedChanged -= OnQuaternaryOptionChecked; session.ChoiceC.CheckedChanged += OnQuaternaryOptionChecked;
+            session.ChoiceD.CheckedChanged -= OnQuaternaryOptionChecked; session.ChoiceD.CheckedChanged += OnQuaternaryOptionChecked;
 
             ColorNavButtons(session);
         }
 
         /// <summary>
-        /// Answers go into lastSession at its CurrentIndex, whichever session ShowQuestion was last
-        /// given. A sender that is not one of lastSession's four choices records NoAnswerText.
+        /// Answers go into fourthSession at its CurrentIndex, whichever session ShowQuestion was last
+        /// given. A sender that is not one of fourthSession's four choices records NoAnswerText.
         /// </summary>
-        private void OnWorkingOptionChecked(object sender, EventArgs e)
+        private void OnQuaternaryOptionChecked(object sender, EventArgs e)
         {
             RadioButton rdo = sender as RadioButton;
             if (rdo == null || !rdo.Checked) return;
 
             string ans = StringCache.NoAnswerText();
 
-            if (rdo == lastSession.ChoiceA) ans = StringCache.CachedString618();
-            else if (rdo == lastSession.ChoiceB) ans = StringCache.CachedString619();
-            else if (rdo == lastSession.ChoiceC) ans = StringCache.OptionCText();
-            else if (rdo == lastSession.ChoiceD) ans = StringCache.CachedString620();
+            if (rdo == fourthSession.ChoiceA) ans = StringCache.CachedString618();
+            else if (rdo == fourthSession.ChoiceB) ans = StringCache.CachedString619();
+            else if (rdo == fourthSession.ChoiceC) ans = StringCache.OptionCText();
+            else if (rdo == fourthSession.ChoiceD) ans = StringCache.CachedString620();
 
-            lastSession.UserAnswers[lastSession.CurrentIndex] = ans;
+            fourthSession.UserAnswers[fourthSession.CurrentIndex] = ans;
 
             // Cập nhật màu
-            ColorNavButtons(lastSession);
+            ColorNavButtons(fourthSession);
         }
 
         private void GoPreviousPrimary(object sender, EventArgs e)
         {
             // The guard keeps CurrentIndex from going below 0. The next handler likewise stops at
             // the last row.
-            if (currentSession2.CurrentIndex > 0)
+            if (firstSession.CurrentIndex > 0)
             {
-                currentSession2.CurrentIndex--;
-                DisplayQuestion(currentSession2.CurrentIndex);
+                firstSession.CurrentIndex--;
+                DisplayQuestion(firstSession.CurrentIndex);
             }
         }
 
         private void GoNextPrimary(object sender, EventArgs e)
         {
-            if (currentSession2.CurrentIndex < currentSession2.Questions.Rows.Count - 1)
+            if (firstSession.CurrentIndex < firstSession.Questions.Rows.Count - 1)
             {
-                currentSession2.CurrentIndex++;
-                DisplayQuestion(currentSession2.CurrentIndex);
+                firstSession.CurrentIndex++;
+                DisplayQuestion(firstSession.CurrentIndex);
             }
         }
 
         private void GoNextSecondary(object sender, EventArgs e)
         {
-            if (previousSession == null || previousSession.Questions == null) return;
-            int nextIndex = previousSession.CurrentIndex + 1;
+            if (secondSession == null || secondSession.Questions == null) return;
+            int nextIndex = secondSession.CurrentIndex + 1;
             // On the last question Next does nothing, and on the first Previous does nothing. The
             // bounds are checked before the display method is called.
-            if (nextIndex >= previousSession.Questions.Rows.Count)
+            if (nextIndex >= secondSession.Questions.Rows.Count)
             {
                 return;
             }
-            DisplaySessionQuestion(previousSession, nextIndex);
+            DisplaySessionQuestion(secondSession, nextIndex);
         }
 
         private void GoPreviousSecondary(object sender, EventArgs e)
         {
-            if (previousSession == null || previousSession.Questions == null) return;
-            int prevIndex = previousSession.CurrentIndex - 1;
+            if (secondSession == null || secondSession.Questions == null) return;
+            int prevIndex = secondSession.CurrentIndex - 1;
             if (prevIndex < 0)
             {
                 return;
             }
-            DisplaySessionQuestion(previousSession, prevIndex);
+            DisplaySessionQuestion(secondSession, prevIndex);
         }
 
         private void GoNextTertiary(object sender, EventArgs e)
         {
-            if (nextSession == null || nextSession.Questions == null) return;
-            int nextIndex = nextSession.CurrentIndex + 1;
-            if (nextIndex >= nextSession.Questions.Rows.Count) return;
-            DisplayLabelledQuestion(nextSession, nextIndex);
+            if (thirdSession == null || thirdSession.Questions == null) return;
+            int nextIndex = thirdSession.CurrentIndex + 1;
+            if (nextIndex >= thirdSession.Questions.Rows.Count) return;
+            DisplayLabelledQuestion(thirdSession, nextIndex);
         }
 
         private void GoPreviousTertiary(object sender, EventArgs e)
         {
-            if (nextSession == null || nextSession.Questions == null) return;
-            int prevIndex = nextSession.CurrentIndex - 1;
+            if (thirdSession == null || thirdSession.Questions == null) return;
+            int prevIndex = thirdSession.CurrentIndex - 1;
             if (prevIndex < 0) return;
-            DisplayLabelledQuestion(nextSession, prevIndex);
+            DisplayLabelledQuestion(thirdSession, prevIndex);
         }
 
-        private void GoNextWorking(object sender, EventArgs e)
+        private void GoNextQuaternary(object sender, EventArgs e)
         {
-            if (lastSession == null || lastSession.Questions == null) return;
-            int nextIndex = lastSession.CurrentIndex + 1;
-            if (nextIndex >= lastSession.Questions.Rows.Count) return;
-            ShowQuestion(lastSession, nextIndex);
+            if (fourthSession == null || fourthSession.Questions == null) return;
+            int nextIndex = fourthSession.CurrentIndex + 1;
+            if (nextIndex >= fourthSession.Questions.Rows.Count) return;
+            ShowQuestion(fourthSession, nextIndex);
         }
 
-        private void GoPreviousWorking(object sender, EventArgs e)
+        private void GoPreviousQuaternary(object sender, EventArgs e)
         {
-            if (lastSession == null || lastSession.Questions == null) return;
-            int prevIndex = lastSession.CurrentIndex - 1;
+            if (fourthSession == null || fourthSession.Questions == null) return;
+            int prevIndex = fourthSession.CurrentIndex - 1;
             if (prevIndex < 0) return;
-            ShowQuestion(lastSession, prevIndex);
+            ShowQuestion(fourthSession, prevIndex);
         }
 
         private void HandleFinishClick(object sender, EventArgs e)

@@ -49,9 +49,9 @@ namespace CyneZa
             // the red text is set before any question set starts loading.
             dateLabel.Invoke(new Action(SetStatusErrorText));
             LoadExamWithoutCheck();
-            LoadFirstQuestionSet();
-            LoadSecondQuestionSet();
-            LoadThirdQuestionSet();
+            LoadSecondSessionQuestions();
+            LoadThirdSessionQuestions();
+            LoadFourthSessionQuestions();
         }
 
         private void SetStatusErrorText()

@@ -194,10 +194,10 @@ namespace CyneZa
 
                 await Task.Run(InitializeExam);
 
-                ClearChoices(currentSession2);
-                ClearChoices(previousSession);
-                ClearChoices(nextSession);
-                ClearChoices(lastSession);
+                ClearChoices(firstSession);
+                ClearChoices(secondSession);
+                ClearChoices(thirdSession);
+                ClearChoices(fourthSession);
                 ClearChoices(currentSession);
 
                 reportLabelSeven.Text = chartButtonFour.Text;

@@ -70,17 +70,17 @@ namespace CyneZa
             {
                 Selleno owner = sessionContext.owner;
                 ExamSession session = sessionContext.Session;
-                if (session == owner.previousSession)
+                if (session == owner.secondSession)
                     owner.DisplaySessionQuestion(session, questionIndex);
-                else if (session == owner.nextSession)
+                else if (session == owner.thirdSession)
                     owner.DisplayLabelledQuestion(session, questionIndex);
-                else if (session == owner.lastSession)
+                else if (session == owner.fourthSession)
                     owner.ShowQuestion(session, questionIndex);
             }
         }
 
         /// <summary>
-        /// A numbered button of RenderNavigatorPanel: shows question pageIndex of currentSession2.
+        /// A numbered button of RenderNavigatorPanel: shows question pageIndex of firstSession.
         /// </summary>
         private class PageJumpHandler
         {

@@ -37,9 +37,9 @@ namespace CyneZa
                 }
                 // An existing session keeps its control bindings, and only its data is replaced
                 // below.
-                if (currentSession2 == null)
+                if (firstSession == null)
                 {
-                    currentSession2 = new ExamSession
+                    firstSession = new ExamSession
                     {
                         LabQNo = reportLabelSix,
                         QuestionBox = notesTextTwo,
@@ -55,12 +55,12 @@ namespace CyneZa
                 }
                 // The index and answers are reset with the new table, so answers keyed by row
                 // index from the earlier set cannot attach to the new questions.
-                currentSession2.Questions = questions;
-                currentSession2.CurrentIndex = 0;
-                currentSession2.UserAnswers = new Dictionary<int, string>();
+                firstSession.Questions = questions;
+                firstSession.CurrentIndex = 0;
+                firstSession.UserAnswers = new Dictionary<int, string>();
                 // Only reached with at least one row, which this method needs because it reads
                 // session.Questions without a null check.
-                RenderNavigatorPanel(currentSession2);
+                RenderNavigatorPanel(firstSession);
                 DisplayQuestion(0);
             }
             catch (Exception error)
@@ -183,10 +183,10 @@ namespace CyneZa
             }
         }
         /// <summary>
-        /// Loads a question set into previousSession using the account key from resourceLinkSix.
+        /// Loads a question set into secondSession using the account key from resourceLinkSix.
         /// The session is always built fresh, so reloading discards its recorded answers.
         /// </summary>
-        void LoadFirstQuestionSet()
+        void LoadSecondSessionQuestions()
         {
             try
             {
@@ -195,7 +195,7 @@ namespace CyneZa
                 string nameKey = detailNameLabel.Text;
                 DataTable questions = new DataTable();
                 // The connection is closed by the using block before any controls are touched. A
-                // failure anywhere in the try shows the error and leaves previousSession as it
+                // failure anywhere in the try shows the error and leaves secondSession as it
                 // was.
                 using (MySqlConnection connection = new MySqlConnection(connectionString))
                 {
@@ -211,7 +211,7 @@ namespace CyneZa
                         }
                     }
                 }
-                previousSession = new ExamSession
+                secondSession = new ExamSession
                 {
                     Questions = questions,
                     LabQNo = optionLabelH,
@@ -227,8 +227,8 @@ namespace CyneZa
                     CurrentIndex = 0,
                     UserAnswers = new Dictionary<int, string>()
                 };
-                this.RenderNavigatorButtons(previousSession);
-                this.DisplaySessionQuestion(previousSession, 0);
+                this.RenderNavigatorButtons(secondSession);
+                this.DisplaySessionQuestion(secondSession, 0);
             }
             catch (Exception error)
             {
@@ -237,10 +237,10 @@ namespace CyneZa
             }
         }
         /// <summary>
-        /// Same query as the first set, with the account key taken from resourceLinkFour, and it
-        /// fills nextSession with its own controls. Reloading resets its answers.
+        /// Same query as the second session's, with the account key from resourceLinkFour, and it
+        /// fills thirdSession with its own controls. Reloading resets its answers.
         /// </summary>
-        void LoadSecondQuestionSet()
+        void LoadThirdSessionQuestions()
         {
             try
             {
@@ -262,7 +262,7 @@ namespace CyneZa
                         }
                     }
                 }
-                nextSession = new ExamSession
+                thirdSession = new ExamSession
                 {
                     Questions = questions,
                     LabQNo = optionLabelN,
@@ -278,8 +278,8 @@ namespace CyneZa
                     CurrentIndex = 0,
                     UserAnswers = new Dictionary<int, string>()
                 };
-                this.RenderNavigatorButtons(nextSession);
-                this.DisplaySessionQuestion(nextSession, 0);
+                this.RenderNavigatorButtons(thirdSession);
+                this.DisplaySessionQuestion(thirdSession, 0);
             }
             catch (Exception error)
             {
@@ -288,10 +288,10 @@ namespace CyneZa
             }
         }
         /// <summary>
-        /// Same query with the account key from resourceLinkTwo, and it fills lastSession.
+        /// Same query with the account key from resourceLinkTwo, and it fills fourthSession.
         /// Reloading starts again with no answers.
         /// </summary>
-        void LoadThirdQuestionSet()
+        void LoadFourthSessionQuestions()
         {
             try
             {
@@ -313,7 +313,7 @@ namespace CyneZa
                         }
                     }
                 }
-                lastSession = new ExamSession
+                fourthSession = new ExamSession
                 {
                     Questions = questions,
                     LabQNo = optionLabelU,
@@ -329,8 +329,8 @@ namespace CyneZa
                     CurrentIndex = 0,
                     UserAnswers = new Dictionary<int, string>()
                 };
-                this.RenderNavigatorButtons(lastSession);
-                ShowQuestion(lastSession, 0);
+                this.RenderNavigatorButtons(fourthSession);
+                ShowQuestion(fourthSession, 0);
             }
             catch (Exception error)
             {
@@ -388,7 +388,7 @@ namespace CyneZa
             return questions;
         }
         /// <summary>
-        /// Replaces currentSession2 only when the query returns rows. Database errors are not
+        /// Replaces firstSession only when the query returns rows. Database errors are not
         /// caught here and go to the caller.
         /// </summary>
         void LoadExamFromDatabase(string examKey, string accountKey, string nameKey)
@@ -405,7 +405,7 @@ namespace CyneZa
                     {
                         DataTable questions = new DataTable();
                         adapter.Fill(questions);
-                        // With no rows, currentSession2 keeps its earlier value. The caller's
+                        // With no rows, firstSession keeps its earlier value. The caller's
                         // following DisplayQuestion(0) then reshows that session's first question,
                         // or does nothing if there was none.
                         if (questions.Rows.Count == 0)
@@ -414,7 +414,7 @@ namespace CyneZa
                                 MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             return;
                         }
-                        currentSession2 = new ExamSession
+                        firstSession = new ExamSession
                         {
                             Questions = questions,
                             LabQNo = reportLabelSix,
@@ -438,16 +438,16 @@ namespace CyneZa
             }
         }
         /// <summary>
-        /// Works only on currentSession2 and does nothing until that session and its table exist.
+        /// Works only on firstSession and does nothing until that session and its table exist.
         /// </summary>
         void RebuildSessionNavButtons()
         {
-            if (currentSession2 == null || currentSession2.Questions == null)
+            if (firstSession == null || firstSession.Questions == null)
                 return;
             // 清除之前的按钮
-            currentSession2.NavPanel.Controls.Clear();
+            firstSession.NavPanel.Controls.Clear();
             // 遍历题目集，为每道题创建按钮
-            for (int index = 0; index < currentSession2.Questions.Rows.Count; index++)
+            for (int index = 0; index < firstSession.Questions.Rows.Count; index++)
             {
                 Button navButton = new Button
                 {
@@ -459,11 +459,11 @@ namespace CyneZa
                 // 绑定点击事件
                 navButton.Click += OnNavButtonClicked;
                 // 添加到导航面板
-                currentSession2.NavPanel.Controls.Add(navButton);
+                firstSession.NavPanel.Controls.Add(navButton);
             }
         }
         /// <summary>
-        /// Moves currentSession2 to the clicked button's question. Clicks from anything other than
+        /// Moves firstSession to the clicked button's question. Clicks from anything other than
         /// a Button are ignored.
         /// </summary>
         void NavButtonClicked(object sender, EventArgs e)
@@ -473,62 +473,62 @@ namespace CyneZa
             if (button != null && int.TryParse(button.Tag.ToString(), out int index))
             {
                 // 更新当前题目索引
-                currentSession2.CurrentIndex = index;
+                firstSession.CurrentIndex = index;
                 DisplayQuestion(index);
             }
         }
         /// <summary>
-        /// Shows a question of previousSession. An index outside 0..Count-1 or a missing session
+        /// Shows a question of secondSession. An index outside 0..Count-1 or a missing session
         /// returns without changing anything.
         /// </summary>
         void DisplaySecondSessionQuestion(int index)
         {
             // 检查 Session 是否有效，防止空引用错误
-            if (previousSession == null || previousSession.Questions == null || index < 0 || index >= previousSession.Questions.Rows.Count)
+            if (secondSession == null || secondSession.Questions == null || index < 0 || index >= secondSession.Questions.Rows.Count)
                 return;
 
             // CurrentIndex must be set before the radios change. Restoring a saved answer below
             // fires the already-bound CheckedChanged handler, and that handler writes to
             // UserAnswers[CurrentIndex].
-            previousSession.CurrentIndex = index;
-            DataRow row = previousSession.Questions.Rows[index];
+            secondSession.CurrentIndex = index;
+            DataRow row = secondSession.Questions.Rows[index];
             // 1. 更新题号标签
-            previousSession.UpdateQuestionNumberLabel();
+            secondSession.UpdateQuestionNumberLabel();
             // 2. 更新题干文本
-            previousSession.QuestionBox.Text = row[StringCache.CachedString612()].ToString();
+            secondSession.QuestionBox.Text = row[StringCache.CachedString612()].ToString();
             // 3. 更新选项文本
-            previousSession.ChoiceA.Text = row[StringCache.CachedString613()].ToString();
-            previousSession.ChoiceB.Text = row[StringCache.CachedString614()].ToString();
-            previousSession.ChoiceC.Text = row[StringCache.CachedString615()].ToString();
-            previousSession.ChoiceD.Text = row[StringCache.CachedString616()].ToString();
+            secondSession.ChoiceA.Text = row[StringCache.CachedString613()].ToString();
+            secondSession.ChoiceB.Text = row[StringCache.CachedString614()].ToString();
+            secondSession.ChoiceC.Text = row[StringCache.CachedString615()].ToString();
+            secondSession.ChoiceD.Text = row[StringCache.CachedString616()].ToString();
             // 4. 加载题目图片（如果存在）
             if (row[StringCache.CachedString617()] != DBNull.Value)
             {
                 using (var stream = new MemoryStream((byte[])row[StringCache.CachedString617()]))
                 {
-                    previousSession.QuestionImage.Image = Image.FromStream(stream);
+                    secondSession.QuestionImage.Image = Image.FromStream(stream);
                 }
             }
             else
             {
                 // Clearing the picture stops the previous question's image from staying on screen
                 // when this row has none.
-                previousSession.QuestionImage.Image = null;
+                secondSession.QuestionImage.Image = null;
             }
             // 5. 设置翻页按钮状态
-            previousSession.BtnPrev.Enabled = index > 0;
+            secondSession.BtnPrev.Enabled = index > 0;
             // Next is disabled on the last row. With 10 questions, index 9 gives 9 < 9, which is
             // false.
-            previousSession.BtnNext.Enabled = index < previousSession.Questions.Rows.Count - 1;
+            secondSession.BtnNext.Enabled = index < secondSession.Questions.Rows.Count - 1;
             // 6. 清除所有选项的选中状态
-            previousSession.ChoiceA.Checked = false;
-            previousSession.ChoiceB.Checked = false;
-            previousSession.ChoiceC.Checked = false;
-            previousSession.ChoiceD.Checked = false;
+            secondSession.ChoiceA.Checked = false;
+            secondSession.ChoiceB.Checked = false;
+            secondSession.ChoiceC.Checked = false;
+            secondSession.ChoiceD.Checked = false;
             // 7. 如果该题已作答，恢复之前的选择
-            if (previousSession.UserAnswers.ContainsKey(index))
+            if (secondSession.UserAnswers.ContainsKey(index))
             {
-                string answer = previousSession.UserAnswers[index];
+                string answer = secondSession.UserAnswers[index];
 
                 switch (answer)
                 {
@@ -536,38 +536,38 @@ namespace CyneZa
                     // `when` guard instead of a constant label. An answer that matches none of
                     // them leaves all four radios unchecked.
                     case var ce when ce == StringCache.CachedString618():
-                        previousSession.ChoiceA.Checked = true;
+                        secondSession.ChoiceA.Checked = true;
                         break;
                     case var ce when ce == StringCache.CachedString619():
-                        previousSession.ChoiceB.Checked = true;
+                        secondSession.ChoiceB.Checked = true;
                         break;
                     case var ce when ce == StringCache.CN():
-                        previousSession.ChoiceC.Checked = true;
+                        secondSession.ChoiceC.Checked = true;
                         break;
                     case var ce when ce == StringCache.CachedString620():
-                        previousSession.ChoiceD.Checked = true;
+                        secondSession.ChoiceD.Checked = true;
                         break;
                     default:
                         break;
                 }
             }
             // 8. 重新绑定选项选中事件（防止重复绑定）
-            previousSession.ChoiceA.CheckedChanged -= RecordSecondSessionAnswer;
-            previousSession.ChoiceB.CheckedChanged -= RecordSecondSessionAnswer;
-            previousSession.ChoiceC.CheckedChanged -= RecordSecondSessionAnswer;
-            previousSession.ChoiceD.CheckedChanged -= RecordSecondSessionAnswer;
-            previousSession.ChoiceA.CheckedChanged += RecordSecondSessionAnswer;
-            previousSession.ChoiceB.CheckedChanged += RecordSecondSessionAnswer;
-            previousSession.ChoiceC.CheckedChanged += RecordSecondSessionAnswer;
-            previousSession.ChoiceD.CheckedChanged += RecordSecondSessionAnswer;
+            secondSession.ChoiceA.CheckedChanged -= RecordSecondSessionAnswer;
+            secondSession.ChoiceB.CheckedChanged -= RecordSecondSessionAnswer;
+            secondSession.ChoiceC.CheckedChanged -= RecordSecondSessionAnswer;
+            secondSession.ChoiceD.CheckedChanged -= RecordSecondSessionAnswer;
+            secondSession.ChoiceA.CheckedChanged += RecordSecondSessionAnswer;
+            secondSession.ChoiceB.CheckedChanged += RecordSecondSessionAnswer;
+            secondSession.ChoiceC.CheckedChanged += RecordSecondSessionAnswer;
+            secondSession.ChoiceD.CheckedChanged += RecordSecondSessionAnswer;
             // 9. 高亮导航面板中的已作答题目按钮
             RefreshNavColors();
         }
         // 高亮导航面板中的已作答题目
         void RefreshNavColors()
         {
-            if (previousSession == null || previousSession.NavPanel == null) return;
-            foreach (Control control in previousSession.NavPanel.Controls)
+            if (secondSession == null || secondSession.NavPanel == null) return;
+            foreach (Control control in secondSession.NavPanel.Controls)
             {
                 if (control is Button navButton)
                 {
@@ -575,80 +575,80 @@ namespace CyneZa
                     if (navButton.Tag is int questionIndex)
                     {
                         // 已作答：浅绿色；未作答：默认色
-                        navButton.BackColor = previousSession.UserAnswers.ContainsKey(questionIndex) ? Color.LightGreen : SystemColors.Control;
+                        navButton.BackColor = secondSession.UserAnswers.ContainsKey(questionIndex) ? Color.LightGreen : SystemColors.Control;
                     }
                 }
             }
         }
         /// <summary>
-        /// Shows a question of currentSession2. An out-of-range index or a missing session leaves
+        /// Shows a question of firstSession. An out-of-range index or a missing session leaves
         /// the display unchanged.
         /// </summary>
         void DisplayQuestion(int index)
         {
             // 检查 Session 是否有效，防止空引用错误
-            if (currentSession2 == null || currentSession2.Questions == null || index < 0 || index >= currentSession2.Questions.Rows.Count)
+            if (firstSession == null || firstSession.Questions == null || index < 0 || index >= firstSession.Questions.Rows.Count)
                 return;
 
-            currentSession2.CurrentIndex = index;
-            DataRow row = currentSession2.Questions.Rows[index];
+            firstSession.CurrentIndex = index;
+            DataRow row = firstSession.Questions.Rows[index];
 
             // 更新题号标签
-            currentSession2.UpdateQuestionNumberLabel();
+            firstSession.UpdateQuestionNumberLabel();
 
             // 更新题干
-            currentSession2.QuestionBox.Text = row[StringCache.CachedString612()].ToString();
+            firstSession.QuestionBox.Text = row[StringCache.CachedString612()].ToString();
 
             // 选项内容
-            currentSession2.ChoiceA.Text = row[StringCache.CachedString613()].ToString();
-            currentSession2.ChoiceB.Text = row[StringCache.CachedString614()].ToString();
-            currentSession2.ChoiceC.Text = row[StringCache.CachedString615()].ToString();
-            currentSession2.ChoiceD.Text = row[StringCache.CachedString616()].ToString();
+            firstSession.ChoiceA.Text = row[StringCache.CachedString613()].ToString();
+            firstSession.ChoiceB.Text = row[StringCache.CachedString614()].ToString();
+            firstSession.ChoiceC.Text = row[StringCache.CachedString615()].ToString();
+            firstSession.ChoiceD.Text = row[StringCache.CachedString616()].ToString();
 
             // 图片加载（如存在）
             if (row[StringCache.CachedString617()] != DBNull.Value)
             {
                 using (MemoryStream stream = new MemoryStream((byte[])row[StringCache.CachedString617()]))
                 {
-                    currentSession2.QuestionImage.Image = Image.FromStream(stream);
+                    firstSession.QuestionImage.Image = Image.FromStream(stream);
                 }
 
-                currentSession2.QuestionImage.Visible = true;
+                firstSession.QuestionImage.Visible = true;
             }
             else
             {
                 // 若没有图片，隐藏图片控件
-                currentSession2.QuestionImage.Visible = false;
+                firstSession.QuestionImage.Visible = false;
             }
 
             // 按钮状态
-            currentSession2.BtnPrev.Enabled = index > 0;
-            currentSession2.BtnNext.Enabled = index < currentSession2.Questions.Rows.Count - 1;
+            firstSession.BtnPrev.Enabled = index > 0;
+            firstSession.BtnNext.Enabled = index < firstSession.Questions.Rows.Count - 1;
 
             // 清除所有选项
-            currentSession2.ChoiceA.Checked = false;
-            currentSession2.ChoiceB.Checked = false;
-            currentSession2.ChoiceC.Checked = false;
-            currentSession2.ChoiceD.Checked = false;
+            firstSession.ChoiceA.Checked = false;
+            firstSession.ChoiceB.Checked = false;
+            firstSession.ChoiceC.Checked = false;
+            firstSession.ChoiceD.Checked = false;
 
             // 如果该题已作答，恢复之前的选择
-            if (currentSession2.UserAnswers.ContainsKey(index))
+            if (firstSession.UserAnswers.ContainsKey(index))
             {
-                string answer = currentSession2.UserAnswers[index];
+                string answer = firstSession.UserAnswers[index];
 
                 switch (answer)
                 {
                     case var ce when ce == StringCache.CachedString618():
-                        currentSession2.ChoiceA.Checked = true;
+                        firstSession.ChoiceA.Checked = true;
                         break;
                     case var ce when ce == StringCache.CachedString619():
-                        currentSession2.ChoiceB.Checked = true;
+                        firstSession.ChoiceB.Checked = true;
                         break;
                     case var ce when ce == StringCache.CN():
-                        currentSession2.ChoiceC.Checked = true;
+                        firstSession.ChoiceC.Checked = true;
                         break;
                     case var ce when ce == StringCache.CachedString620():
-                        currentSession2.ChoiceD.Checked = true;
+                        firstSession.ChoiceD.Checked = true;
                         break;
                     default:
                         break;
@@ -656,18 +656,18 @@ namespace CyneZa
             }
 
             // 防止重复绑定
-            currentSession2.ChoiceA.CheckedChanged -= OnPrimaryOptionChecked;
-            currentSession2.ChoiceB.CheckedChanged -= OnPrimaryOptionChecked;
-            currentSession2.ChoiceC.CheckedChanged -= OnPrimaryOptionChecked;
-            currentSession2.ChoiceD.CheckedChanged -= OnPrimaryOptionChecked;
+            firstSession.ChoiceA.CheckedChanged -= OnPrimaryOptionChecked;
+            firstSession.ChoiceB.CheckedChanged -= OnPrimaryOptionChecked;
+            firstSession.ChoiceC.CheckedChanged -= OnPrimaryOptionChecked;
+            firstSession.ChoiceD.CheckedChanged -= OnPrimaryOptionChecked;
             // 正确绑定
-            currentSession2.ChoiceA.CheckedChanged += OnPrimaryOptionChecked;
-            currentSession2.ChoiceB.CheckedChanged += OnPrimaryOptionChecked;
-            currentSession2.ChoiceC.CheckedChanged += OnPrimaryOptionChecked;
-            currentSession2.ChoiceD.CheckedChanged += OnPrimaryOptionChecked;
+            firstSession.ChoiceA.CheckedChanged += OnPrimaryOptionChecked;
+            firstSession.ChoiceB.CheckedChanged += OnPrimaryOptionChecked;
+            firstSession.ChoiceC.CheckedChanged += OnPrimaryOptionChecked;
+            firstSession.ChoiceD.CheckedChanged += OnPrimaryOptionChecked;
 
             // Runs after the answer is restored, so the nav colors already include it.
-            RefreshNavColors2();
+            ColorFirstSessionNavButtons();
         }
         /// <summary>
         /// Shows a question of any given session. Out-of-range indexes return without changes.
@@ -733,8 +733,8 @@ namespace CyneZa
             }
 
             // 重新绑定选项选中事件（防止重复绑定）
-            // Each session records into itself: nextSession through RecordThirdSessionAnswer.
-            EventHandler record = session == nextSession ? RecordThirdSessionAnswer : (EventHandler)RecordSecondSessionAnswer;
+            // Each session records into itself: thirdSession through RecordThirdSessionAnswer.
+            EventHandler record = session == thirdSession ? RecordThirdSessionAnswer : (EventHandler)RecordSecondSessionAnswer;
             session.ChoiceA.CheckedChanged -= record;
             session.ChoiceB.CheckedChanged -= record;
             session.ChoiceC.CheckedChanged -= record;
@@ -893,7 +893,7 @@ namespace CyneZa
             ColorNavButtons(session);
         }
         /// <summary>
-        /// Records the checked choice into nextSession and recolors its nav buttons so the question
+        /// Records the checked choice into thirdSession and recolors its nav buttons so the question
         /// turns green.
         /// </summary>
         void RecordThirdSessionAnswer(object sender, EventArgs e)
@@ -906,31 +906,31 @@ namespace CyneZa
             {
                 // 确定当前选中的是哪个选项（A/B/C/D）
                 string answer = StringCache.ai();
-                if (radio == nextSession.ChoiceA)
+                if (radio == thirdSession.ChoiceA)
                 {
                     answer = StringCache.CachedString618();
                 }
-                else if (radio == nextSession.ChoiceB)
+                else if (radio == thirdSession.ChoiceB)
                 {
                     answer = StringCache.CachedString619();
                 }
-                else if (radio == nextSession.ChoiceC)
+                else if (radio == thirdSession.ChoiceC)
                 {
                     answer = StringCache.CN();
                 }
-                else if (radio == nextSession.ChoiceD)
+                else if (radio == thirdSession.ChoiceD)
                 {
                     answer = StringCache.CachedString620();
                 }
 
                 // 记录用户作答：以题目索引为键，选项值为值
-                nextSession.UserAnswers[nextSession.CurrentIndex] = answer;
+                thirdSession.UserAnswers[thirdSession.CurrentIndex] = answer;
 
-                ColorNavButtons(nextSession);
+                ColorNavButtons(thirdSession);
             }
         }
         /// <summary>
-        /// Records the checked choice into previousSession under its current index, then recolors
+        /// Records the checked choice into secondSession under its current index, then recolors
         /// its nav buttons.
         /// </summary>
         void RecordSecondSessionAnswer(object sender, EventArgs e)
@@ -940,29 +940,29 @@ namespace CyneZa
             {
                 // 确定当前选中的是哪个选项（A/B/C/D）
                 string answer = StringCache.ai();
-                if (radio == previousSession.ChoiceA)
+                if (radio == secondSession.ChoiceA)
                 {
                     answer = StringCache.CachedString618();
                 }
-                else if (radio == previousSession.ChoiceB)
+                else if (radio == secondSession.ChoiceB)
                 {
                     answer = StringCache.CachedString619();
                 }
-                else if (radio == previousSession.ChoiceC)
+                else if (radio == secondSession.ChoiceC)
                 {
                     answer = StringCache.CN();
                 }
-                else if (radio == previousSession.ChoiceD)
+                else if (radio == secondSession.ChoiceD)
                 {
                     answer = StringCache.CachedString620();
                 }
 
                 // 记录用户作答：以题目索引为键，选项值为值
-                previousSession.UserAnswers[previousSession.CurrentIndex] = answer;
+                secondSession.UserAnswers[secondSession.CurrentIndex] = answer;
 
                 // Recoloring right after recording turns the question's button green without
                 // waiting for the next display.
-                ColorNavButtons(previousSession);
+                ColorNavButtons(secondSession);
             }
         }
     }

@@ -80,13 +80,13 @@ namespace CyneZa
 				{
 					var examTuples = new[]
 					{
-						(examiner: currentSession2,
+						(examiner: firstSession,
 						label: chartButtonFour.Text),
-						(examiner: previousSession,
+						(examiner: secondSession,
 						label: chartButtonTwo.Text),
-						(examiner: nextSession,
+						(examiner: thirdSession,
 						label: chartButtonThree.Text),
-						(examiner: lastSession,
+						(examiner: fourthSession,
 						label: chartButtonOne.Text)
 					};
 
@@ -122,8 +122,8 @@ namespace CyneZa
 				{
 					// Single score
 					int score = 0;
-					// This branch expects currentSession2 and its Questions to be set.
-					foreach (DataRow row in currentSession2.Questions.Rows)
+					// This branch expects firstSession and its Questions to be set.
+					foreach (DataRow row in firstSession.Questions.Rows)
 					{
 						if (row.Table.Columns.Contains(StringCache.CachedString669()) &&
 							row[StringCache.CachedString669()] != DBNull.Value)
@@ -134,7 +134,7 @@ namespace CyneZa
 
 					examType = $"{chartButtonFour.Text}{StringCache.CachedString675()}{score}";
 					finalScore = score;
-					totalPossible = currentSession2.Questions.Rows.Count;
+					totalPossible = firstSession.Questions.Rows.Count;
 				}
 
 				using (var cmdSave = new MySql.Data.MySqlClient.MySqlCommand(StringCache.CachedString677(), conn))

@@ -71,18 +71,18 @@ namespace CyneZa
         {
             int num = 0;
             // A missing session, question table or answer map scores 0 rather than throwing.
-            if (currentSession2?.Questions == null || currentSession2.UserAnswers == null)
+            if (firstSession?.Questions == null || firstSession.UserAnswers == null)
             {
                 return 0;
             }
-            foreach (KeyValuePair<int, string> userAnswer in currentSession2.UserAnswers)
+            foreach (KeyValuePair<int, string> userAnswer in firstSession.UserAnswers)
             {
                 int key = userAnswer.Key;
                 string value = userAnswer.Value;
                 // Each answer key is used as a row index into Questions, and a key outside the row
                 // range throws. When called from SubmitExam, that exception is caught there and
                 // shown as a save error.
-                string b = currentSession2.Questions.Rows[key]["correctoption"].ToString();
+                string b = firstSession.Questions.Rows[key]["correctoption"].ToString();
                 if (value == b)
                 {
                     // Each matching answer is worth 10 marks, so three matches give 30.

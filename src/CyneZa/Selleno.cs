@@ -107,10 +107,10 @@ namespace CyneZa
         private Timer warningTimer;
         private ExamType examType;
         private bool isPracticeMode;
-        private ExamSession currentSession2;
-        private ExamSession previousSession;
-        private ExamSession nextSession;
-        private ExamSession lastSession;
+        private ExamSession firstSession;
+        private ExamSession secondSession;
+        private ExamSession thirdSession;
+        private ExamSession fourthSession;
         private const string RegistryKeyPath = "SOFTWARE\\Selleno";
         private const string SystemId = "SystemId";
         /// <summary>
