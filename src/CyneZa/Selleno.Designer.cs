@@ -10,7 +10,7 @@ namespace CyneZa
             mainTabs = new TabControl();
             introTabPage = new TabPage();
             resultsTabPage = new TabPage();
-            mainTabs2 = new TabControl();
+            dashboardTabs = new TabControl();
             practiceTabPage = new TabPage();
             reviewTabPage = new TabPage();
             startButton = new Button();
@@ -88,7 +88,7 @@ namespace CyneZa
             chartTabPageFour = new TabPage();
             printButton = new Button();
             countdownLabel = new Label();
-            firstNameLabel = new Label();
+            userIdLabel = new Label();
             gradeLabel = new Label();
             classLabel2 = new Label();
             reportLabelFive = new Label();
@@ -176,16 +176,16 @@ namespace CyneZa
             feedbackLabel = new Label();
             feedbackPanel = new Panel();
             feedbackLinkLabel = new LinkLabel();
-            feedbackSubjectLabel = new Label();
-            feedbackNameBox = new TextBox();
+            onlineStatusLabel = new Label();
+            mailPasswordBox = new TextBox();
             emailBox = new TextBox();
-            feedbackCommentLabel = new Label();
+            machineIdLabel = new Label();
             feedbackSendButton = new Button();
             feedbackCancelButton = new Button();
             feedbackPictureBox = new PictureBox();
             feedbackTitleLabel = new Label();
-            feedbackMessageBox = new TextBox();
-            feedbackSubjectBox = new TextBox();
+            userNameBox = new TextBox();
+            passwordBox = new TextBox();
             feedbackCloseButton = new Button();
             feedbackInfoLabelA = new Label();
             feedbackInfoLabelB = new Label();
@@ -315,7 +315,7 @@ namespace CyneZa
             mainTabs.SuspendLayout();
             introTabPage.SuspendLayout();
             resultsTabPage.SuspendLayout();
-            mainTabs2.SuspendLayout();
+            dashboardTabs.SuspendLayout();
             practiceTabPage.SuspendLayout();
             reviewTabPage.SuspendLayout();
             answerGroupBox.SuspendLayout();
@@ -360,16 +360,16 @@ namespace CyneZa
             introTabPage.Controls.Add(titleLabel);
             introTabPage.Controls.Add(logoPictureBox);
             introTabPage.Controls.Add(feedbackTitleLabel);
-            introTabPage.Controls.Add(feedbackMessageBox);
+            introTabPage.Controls.Add(userNameBox);
             introTabPage.Controls.Add(feedbackLabel);
-            introTabPage.Controls.Add(feedbackSubjectBox);
+            introTabPage.Controls.Add(passwordBox);
             introTabPage.Controls.Add(loginButton);
             introTabPage.Controls.Add(registerButton);
             introTabPage.Controls.Add(feedbackLinkLabel);
             introTabPage.Controls.Add(feedbackInfoLabelA);
-            introTabPage.Controls.Add(feedbackSubjectLabel);
+            introTabPage.Controls.Add(onlineStatusLabel);
             introTabPage.Controls.Add(feedbackInfoLabelB);
-            introTabPage.Controls.Add(feedbackCommentLabel);
+            introTabPage.Controls.Add(machineIdLabel);
             introTabPage.Controls.Add(feedbackPanel);
             introTabPage.Controls.Add(introTextBox);
             introTabPage.Controls.Add(introPictureBox);
@@ -384,7 +384,7 @@ namespace CyneZa
             // resultsTabPage
             // 
             resultsTabPage.Controls.Add(chartPictureBox);
-            resultsTabPage.Controls.Add(firstNameLabel);
+            resultsTabPage.Controls.Add(userIdLabel);
             resultsTabPage.Controls.Add(classLabel2);
             resultsTabPage.Controls.Add(gradeLabel);
             resultsTabPage.Controls.Add(statusLabel);
@@ -402,27 +402,27 @@ namespace CyneZa
             resultsTabPage.Controls.Add(loadButton);
             resultsTabPage.Controls.Add(footerButton);
             resultsTabPage.Controls.Add(skipButton);
-            resultsTabPage.Controls.Add(mainTabs2);
+            resultsTabPage.Controls.Add(dashboardTabs);
             resultsTabPage.BackColor = Color.White;
             resultsTabPage.Name = "resultsTabPage";
             resultsTabPage.TabIndex = 1;
             resultsTabPage.Text = "Dashboard";
             resultsTabPage.Enter += SelectTabTwoOnLoad;
             // 
-            // mainTabs2
+            // dashboardTabs
             // 
-            mainTabs2.Controls.Add(practiceTabPage);
-            mainTabs2.Controls.Add(reviewTabPage);
-            mainTabs2.Controls.Add(historyTabPage);
-            mainTabs2.Controls.Add(reportTabPage);
-            mainTabs2.Controls.Add(feedbackTabPage);
-            mainTabs2.Controls.Add(quizTabPage);
-            mainTabs2.Controls.Add(quizResultsTabPage);
-            mainTabs2.Location = new Point(175, 125);
-            mainTabs2.Name = "mainTabs2";
-            mainTabs2.SelectedIndex = 0;
-            mainTabs2.Size = new Size(900, 560);
-            mainTabs2.TabIndex = 19;
+            dashboardTabs.Controls.Add(practiceTabPage);
+            dashboardTabs.Controls.Add(reviewTabPage);
+            dashboardTabs.Controls.Add(historyTabPage);
+            dashboardTabs.Controls.Add(reportTabPage);
+            dashboardTabs.Controls.Add(feedbackTabPage);
+            dashboardTabs.Controls.Add(quizTabPage);
+            dashboardTabs.Controls.Add(quizResultsTabPage);
+            dashboardTabs.Location = new Point(175, 125);
+            dashboardTabs.Name = "dashboardTabs";
+            dashboardTabs.SelectedIndex = 0;
+            dashboardTabs.Size = new Size(900, 560);
+            dashboardTabs.TabIndex = 19;
             // 
             // practiceTabPage
             // 
@@ -1210,12 +1210,12 @@ namespace CyneZa
             countdownLabel.Size = new Size(150, 30);
             countdownLabel.TabIndex = 1;
             // 
-            // firstNameLabel
+            // userIdLabel
             // 
-            firstNameLabel.Location = new Point(100, 10);
-            firstNameLabel.Name = "firstNameLabel";
-            firstNameLabel.Size = new Size(200, 22);
-            firstNameLabel.TabIndex = 1;
+            userIdLabel.Location = new Point(100, 10);
+            userIdLabel.Name = "userIdLabel";
+            userIdLabel.Size = new Size(200, 22);
+            userIdLabel.TabIndex = 1;
             // 
             // gradeLabel
             // 
@@ -1890,7 +1890,7 @@ namespace CyneZa
             feedbackPanel.Controls.Add(feedbackInfoLabelC);
             feedbackPanel.Controls.Add(emailBox);
             feedbackPanel.Controls.Add(feedbackInfoLabelD);
-            feedbackPanel.Controls.Add(feedbackNameBox);
+            feedbackPanel.Controls.Add(mailPasswordBox);
             feedbackPanel.Controls.Add(feedbackPictureBox);
             feedbackPanel.Location = new Point(30, 300);
             feedbackPanel.Name = "feedbackPanel";
@@ -1906,20 +1906,20 @@ namespace CyneZa
             feedbackLinkLabel.Text = "Forgot password?";
             feedbackLinkLabel.LinkClicked += OnResetPasswordLinkClicked;
             // 
-            // feedbackSubjectLabel
+            // onlineStatusLabel
             // 
-            feedbackSubjectLabel.Location = new Point(190, 240);
-            feedbackSubjectLabel.Name = "feedbackSubjectLabel";
-            feedbackSubjectLabel.Size = new Size(300, 22);
-            feedbackSubjectLabel.TabIndex = 10;
+            onlineStatusLabel.Location = new Point(190, 240);
+            onlineStatusLabel.Name = "onlineStatusLabel";
+            onlineStatusLabel.Size = new Size(300, 22);
+            onlineStatusLabel.TabIndex = 10;
             // 
-            // feedbackNameBox
+            // mailPasswordBox
             // 
-            feedbackNameBox.UseSystemPasswordChar = true;
-            feedbackNameBox.Location = new Point(550, 5);
-            feedbackNameBox.Name = "feedbackNameBox";
-            feedbackNameBox.Size = new Size(220, 27);
-            feedbackNameBox.TabIndex = 3;
+            mailPasswordBox.UseSystemPasswordChar = true;
+            mailPasswordBox.Location = new Point(550, 5);
+            mailPasswordBox.Name = "mailPasswordBox";
+            mailPasswordBox.Size = new Size(220, 27);
+            mailPasswordBox.TabIndex = 3;
             // 
             // emailBox
             // 
@@ -1928,12 +1928,12 @@ namespace CyneZa
             emailBox.Size = new Size(220, 27);
             emailBox.TabIndex = 1;
             // 
-            // feedbackCommentLabel
+            // machineIdLabel
             // 
-            feedbackCommentLabel.Location = new Point(190, 270);
-            feedbackCommentLabel.Name = "feedbackCommentLabel";
-            feedbackCommentLabel.Size = new Size(300, 22);
-            feedbackCommentLabel.TabIndex = 12;
+            machineIdLabel.Location = new Point(190, 270);
+            machineIdLabel.Name = "machineIdLabel";
+            machineIdLabel.Size = new Size(300, 22);
+            machineIdLabel.TabIndex = 12;
             // 
             // feedbackSendButton
             // 
@@ -1970,20 +1970,20 @@ namespace CyneZa
             feedbackTitleLabel.TabIndex = 2;
             feedbackTitleLabel.Text = "User name";
             // 
-            // feedbackMessageBox
+            // userNameBox
             // 
-            feedbackMessageBox.Location = new Point(190, 128);
-            feedbackMessageBox.Name = "feedbackMessageBox";
-            feedbackMessageBox.Size = new Size(220, 27);
-            feedbackMessageBox.TabIndex = 3;
+            userNameBox.Location = new Point(190, 128);
+            userNameBox.Name = "userNameBox";
+            userNameBox.Size = new Size(220, 27);
+            userNameBox.TabIndex = 3;
             // 
-            // feedbackSubjectBox
+            // passwordBox
             // 
-            feedbackSubjectBox.UseSystemPasswordChar = true;
-            feedbackSubjectBox.Location = new Point(190, 163);
-            feedbackSubjectBox.Name = "feedbackSubjectBox";
-            feedbackSubjectBox.Size = new Size(220, 27);
-            feedbackSubjectBox.TabIndex = 5;
+            passwordBox.UseSystemPasswordChar = true;
+            passwordBox.Location = new Point(190, 163);
+            passwordBox.Name = "passwordBox";
+            passwordBox.Size = new Size(220, 27);
+            passwordBox.TabIndex = 5;
             // 
             // feedbackCloseButton
             // 
@@ -3043,7 +3043,7 @@ namespace CyneZa
             answerGroupBox.ResumeLayout(false);
             reviewTabPage.ResumeLayout(false);
             practiceTabPage.ResumeLayout(false);
-            mainTabs2.ResumeLayout(false);
+            dashboardTabs.ResumeLayout(false);
             resultsTabPage.ResumeLayout(false);
             introTabPage.ResumeLayout(false);
             mainTabs.ResumeLayout(false);

@@ -274,7 +274,7 @@ namespace CyneZa
 
         private void ShowHomeTab(object sender, EventArgs e)
         {
-            mainTabs2.SelectedIndex = 1; // Về trang chủ
+            dashboardTabs.SelectedIndex = 1; // Về trang chủ
         }
 
         /// <summary>
@@ -405,7 +405,7 @@ namespace CyneZa
             chartButtonOne.Visible = false;
             try
             {
-                string user = firstNameLabel.Text.Trim();
+                string user = userIdLabel.Text.Trim();
                 string filter = filterComboBox.Text.Trim();
                 string grade = gradesInfoLabelE.Text.Trim();
                 if (string.IsNullOrWhiteSpace(filter) || string.IsNullOrWhiteSpace(grade))
@@ -496,7 +496,7 @@ namespace CyneZa
                 MessageBox.Show(StringCache.CachedString564(), StringCache.CachedString565(), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            mainTabs2.SelectedIndex = 5;
+            dashboardTabs.SelectedIndex = 5;
         }
 
         private void LoadCurrentDetails()
@@ -585,7 +585,7 @@ namespace CyneZa
             {
                 string tableName = StringCache.CachedString652();
                 string examName = quizComboBox.Text.Trim();
-                string userName = firstNameLabel.Text.Trim();
+                string userName = userIdLabel.Text.Trim();
                 if (string.IsNullOrWhiteSpace(examName))
                 {
                     MessageBox.Show(StringCache.CachedString653(), StringCache.ErrorTitle(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -683,15 +683,14 @@ namespace CyneZa
 
                 DisplayCurrentSessionQuestion(0);
 
-                // questionIndex holds the remaining exam time in seconds here, not a question
-                // position. For example, 30 minutes gives 1800.
-                questionIndex = minutes * 60;
-                // Clearing isLocked arms the one-time finish handling in OnExamTick and FinishExam
-                // for this new attempt.
-                isLocked = false;
+                // The remaining exam time in seconds. For example, 30 minutes gives 1800.
+                examSecondsLeft = minutes * 60;
+                // Clearing examFinished arms the one-time finish handling in OnExamTick and
+                // FinishExam for this new attempt.
+                examFinished = false;
 
                 // The previous timer is stopped before being replaced, so an earlier attempt's
-                // ticks stop counting down the shared questionIndex.
+                // ticks stop counting down the shared examSecondsLeft.
                 if (examTimer != null) examTimer.Stop(); // Tắt timer cũ nếu có
                 examTimer = new System.Windows.Forms.Timer();
                 examTimer.Interval = 1000;
@@ -780,14 +779,14 @@ namespace CyneZa
         {
             // The zero check comes before the decrement. The label shows 00:00 for one tick, and
             // the timeout is handled on the following tick.
-            if (questionIndex <= 0)
+            if (examSecondsLeft <= 0)
             {
                 examTimer.Stop();
                 countdownLabel.Text = StringCache.CachedString664();
                 countdownLabel.ForeColor = Color.Black;
                 // The timer is stopped above, so no further tick arrives while the message box is
-                // open; FinishExam sets isLocked as it scores, so the finish runs once.
-                if (!isLocked)
+                // open; FinishExam sets examFinished as it scores, so the finish runs once.
+                if (!examFinished)
                 {
                     MessageBox.Show(StringCache.CachedString665(), StringCache.CachedString666(), MessageBoxButtons.OK, MessageBoxIcon.Information);
                     mainTabs.SelectedIndex = 1;
@@ -797,12 +796,12 @@ namespace CyneZa
             }
 
             // The count is decremented before display. From 1800, the first tick shows 29:59.
-            questionIndex--;
-            TimeSpan remaining = TimeSpan.FromSeconds(questionIndex);
+            examSecondsLeft--;
+            TimeSpan remaining = TimeSpan.FromSeconds(examSecondsLeft);
             countdownLabel.Text = remaining.ToString(StringCache.CachedString667());
             // The last 120 seconds, or two minutes, are shown in red. Above that the label is set
             // back to black on every tick.
-            if (questionIndex <= 120)
+            if (examSecondsLeft <= 120)
             {
                 countdownLabel.ForeColor = Color.Red;
                 return;
@@ -816,11 +815,11 @@ namespace CyneZa
             exportButton2.Enabled = true;
             exportButton.Enabled = true;
             quizStartButton.Enabled = true;
-            // The tab and button resets run on every call. The score step runs only while isLocked
-            // is false, and it sets isLocked so that step happens at most once.
-            if (isLocked) return;
+            // The tab and button resets run on every call. The score step runs only while
+            // examFinished is false, and it sets examFinished so that step happens at most once.
+            if (examFinished) return;
 
-            isLocked = true;
+            examFinished = true;
             examTimer?.Stop();
             int score = CalculateScore();
             MessageBox.Show(StringCache.CachedString668() + score, StringCache.CachedString662(), MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -60,7 +60,7 @@ namespace CyneZa
             {
                 examType = ExamType.Demo;
                 isPracticeMode = false;
-                string studentId = firstNameLabel.Text.Trim();
+                string studentId = userIdLabel.Text.Trim();
                 string examName = StringCache.CachedString593();
                 string examLevel = StringCache.Mt();
                 int theoryPercent = 15;
@@ -114,7 +114,7 @@ namespace CyneZa
             actionLabel.Text = StringCache.CachedString631();
             try
             {
-                string studentId = firstNameLabel.Text.Trim();
+                string studentId = userIdLabel.Text.Trim();
                 string studentName = detailNameLabel.Text.Trim();
                 if (CountRecords(studentId, studentName) >= 1)
                 {
@@ -220,7 +220,7 @@ namespace CyneZa
         #region Version Check
         private async void btnCheckUpdate_Click(object sender, EventArgs e)
         {
-            mainTabs2.SelectedIndex = 6;
+            dashboardTabs.SelectedIndex = 6;
             try
             {
                 messageBox.Text = "서버 버전 확인 중...";

@@ -110,7 +110,7 @@ namespace CyneZa
                 float left = e.MarginBounds.Left;
                 float top = e.MarginBounds.Top;
 
-                graphics.DrawString(owner.firstNameLabel.Text, titleFont, Brushes.Black, left, top);
+                graphics.DrawString(owner.userIdLabel.Text, titleFont, Brushes.Black, left, top);
                 top += titleFont.GetHeight(graphics) * 2;
 
                 if (row[StringCache.CachedString396()] != DBNull.Value)

@@ -26,8 +26,8 @@ namespace CyneZa
             this.RestartScrollTimer();
             LoadCurrentDetails();
 
-            string username = feedbackMessageBox.Text.Trim();
-            string password = feedbackSubjectBox.Text.Trim();
+            string username = userNameBox.Text.Trim();
+            string password = passwordBox.Text.Trim();
             string machineId = GetMachineId();
 
             if (string.IsNullOrEmpty(username) || string.IsNullOrEmpty(password))
@@ -115,7 +115,7 @@ namespace CyneZa
         {
             classLabel2.Text = reader[StringCache.CachedString393()].ToString();
             gradeLabel.Text = reader[StringCache.CachedString394()].ToString();
-            firstNameLabel.Text = reader[StringCache.CachedString395()].ToString();
+            userIdLabel.Text = reader[StringCache.CachedString395()].ToString();
 
             if (reader[StringCache.CachedString396()] != DBNull.Value)
             {
@@ -169,7 +169,7 @@ namespace CyneZa
             this.countdownTimer.Interval = 1000;
 
             if (this.mainTabs != null) this.HideTabHeaders(this.mainTabs);
-            if (this.mainTabs2 != null) this.HideTabHeaders(this.mainTabs2);
+            if (this.dashboardTabs != null) this.HideTabHeaders(this.dashboardTabs);
             if (this.chartTabControl != null) this.HideTabHeaders(this.chartTabControl);
 
             if (this.reportLabelSix == null ||
@@ -201,19 +201,19 @@ namespace CyneZa
                 if (btn != null) StyleButton(btn);
             }
 
-            this.feedbackCommentLabel.Text = GetMachineId();
+            this.machineIdLabel.Text = GetMachineId();
             if (IsOnline())
             {
-                this.feedbackSubjectLabel.Visible = true;
-                this.feedbackSubjectLabel.Text = StringCache.CachedString56();
-                this.feedbackSubjectLabel.ForeColor = Color.Green;
+                this.onlineStatusLabel.Visible = true;
+                this.onlineStatusLabel.Text = StringCache.CachedString56();
+                this.onlineStatusLabel.ForeColor = Color.Green;
                 this.LoadSavedCredentials();
             }
             else
             {
-                this.feedbackSubjectLabel.Visible = true;
-                this.feedbackSubjectLabel.Text = StringCache.CachedString57();
-                this.feedbackSubjectLabel.ForeColor = Color.Red;
+                this.onlineStatusLabel.Visible = true;
+                this.onlineStatusLabel.Text = StringCache.CachedString57();
+                this.onlineStatusLabel.ForeColor = Color.Red;
                 MessageBox.Show(StringCache.CachedString58(), StringCache.CachedString59(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
 
@@ -389,8 +389,8 @@ namespace CyneZa
                             if (reader.Read())
                             {
                                 emailBox.Text = reader[StringCache.CachedString96()]?.ToString() ?? StringCache.CachedString69();
-                                feedbackNameBox.Text = reader[StringCache.CachedString97()]?.ToString() ?? StringCache.CachedString69();
-                                feedbackNameBox.UseSystemPasswordChar = true;
+                                mailPasswordBox.Text = reader[StringCache.CachedString97()]?.ToString() ?? StringCache.CachedString69();
+                                mailPasswordBox.UseSystemPasswordChar = true;
                             }
                         }
                     }
@@ -529,7 +529,7 @@ namespace CyneZa
         private void OnCopyNameSelected(object sender, EventArgs e)
         {
             this.statusLabel.Text = this.exitButton.Text;
-            this.mainTabs2.SelectedIndex = 0;
+            this.dashboardTabs.SelectedIndex = 0;
         }
 
 
@@ -538,7 +538,7 @@ namespace CyneZa
             LoadUserList();
 
             this.statusLabel.Text = this.hintButton.Text;
-            this.mainTabs2.SelectedIndex = 1;
+            this.dashboardTabs.SelectedIndex = 1;
         }
 
 
@@ -631,7 +631,7 @@ namespace CyneZa
             this.statusLabel.Text = this.nextButton.Text;
 
             this.LoadSelectedUserDetails();
-            this.mainTabs2.SelectedIndex = 3;
+            this.dashboardTabs.SelectedIndex = 3;
         }
 
         private void LoadSelectedUserDetails()
@@ -724,7 +724,7 @@ namespace CyneZa
 
         private void OnResetPasswordLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            string email = this.feedbackMessageBox.Text.Trim();
+            string email = this.userNameBox.Text.Trim();
 
             if (string.IsNullOrEmpty(email))
             {
@@ -761,7 +761,7 @@ namespace CyneZa
                         string smtpGmail = StringCache.CachedString69();
                         string smtpPassword = StringCache.CachedString69();
 
-                        using (MySqlConnection serverConn = new MySqlConnection(configValue))
+                        using (MySqlConnection serverConn = new MySqlConnection(serverConnectionString))
                         {
                             serverConn.Open();
                             string emailQuery = StringCache.CachedString95();

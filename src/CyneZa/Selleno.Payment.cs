@@ -14,7 +14,7 @@ namespace CyneZa
     {
         private async void OnPayClick(object sender, EventArgs e)
         {
-            string studentID = this.firstNameLabel.Text.Trim();
+            string studentID = this.userIdLabel.Text.Trim();
             // The checks run in order: missing code, then already paid, then a positive amount.
             if (this.codeLabel.Text.Trim() == StringCache.MissingCodeValue())
             {

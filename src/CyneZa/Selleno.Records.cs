@@ -15,7 +15,7 @@ namespace CyneZa
         private void LoadStudentRecord()
         {
             string selectedMakadis = examCodeLabel.Text;
-            string kodsys = feedbackMessageBox.Text.Trim();
+            string kodsys = userNameBox.Text.Trim();
             string agentPass = detailBox.Text.Trim();
 
             // Nothing is queried, and nothing is shown, when the exam code or the trimmed key is
@@ -159,7 +159,7 @@ namespace CyneZa
         private void ShowContentTab(object sender, EventArgs e)
         {
             statusLabel.Text = hintButton.Text;
-            mainTabs2.SelectedIndex = 1;
+            dashboardTabs.SelectedIndex = 1;
         }
         private void OnHistoryLink8Clicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
@@ -316,7 +316,7 @@ namespace CyneZa
         {
             LoadUserList();
             statusLabel.Text = hintButton.Text;
-            mainTabs2.SelectedIndex = 1;
+            dashboardTabs.SelectedIndex = 1;
         }
         private void OnPlaceholderClick3(object sender, EventArgs e)
         {
@@ -349,8 +349,8 @@ namespace CyneZa
             gradeLinkOne.Text = item8Label.Text;
 
             statusLabel.Text = resetButton.Text;
-            // Tab index 4 must exist on mainTabs2.
-            mainTabs2.SelectedIndex = 4;
+            // Tab index 4 must exist on dashboardTabs.
+            dashboardTabs.SelectedIndex = 4;
             MessageBox.Show(StringCache.CachedString566(), StringCache.CachedString567(), MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
@@ -561,8 +561,8 @@ namespace CyneZa
         {
             // Size and location are captured before the border and window state change, which can
             // move or resize the window, and are reapplied afterwards.
-            cardSize = this.Size;
-            cardLocation = base.Location;
+            windowSize = this.Size;
+            windowLocation = base.Location;
 
             // Removing the control box also removes the title-bar close button for the session.
             base.ControlBox = false;
@@ -572,8 +572,8 @@ namespace CyneZa
             base.FormBorderStyle = FormBorderStyle.FixedDialog;
             base.WindowState = FormWindowState.Normal;
             base.TopMost = true;
-            this.Size = cardSize;
-            base.Location = cardLocation;
+            this.Size = windowSize;
+            base.Location = windowLocation;
         }
 
         private void UnlockForm()

@@ -40,7 +40,7 @@ namespace CyneZa
 			exportButton.Enabled = true;
 			quizStartButton.Enabled = true;
 
-			string firstName = firstNameLabel.Text.Trim();
+			string firstName = userIdLabel.Text.Trim();
 			string className = classLabel2.Text.Trim();
 			string grade = gradeLabel.Text.Trim();
 			string exam = examLabel.Text.Trim();
@@ -192,7 +192,7 @@ namespace CyneZa
 			CertificatePrinter printTemplate = new CertificatePrinter();
 			printTemplate.owner = this;
 
-			if (string.IsNullOrEmpty(firstNameLabel.Text.Trim()))
+			if (string.IsNullOrEmpty(userIdLabel.Text.Trim()))
 			{
 				MessageBox.Show(StringCache.CachedString686());
 				return;
@@ -204,7 +204,7 @@ namespace CyneZa
 
 				using (var cmd = new MySql.Data.MySqlClient.MySqlCommand(StringCache.CachedString687(), conn))
 				{
-					cmd.Parameters.AddWithValue(StringCache.UserParameter(), firstNameLabel.Text.Trim());
+					cmd.Parameters.AddWithValue(StringCache.UserParameter(), userIdLabel.Text.Trim());
 
 					var adapter = new MySql.Data.MySqlClient.MySqlDataAdapter(cmd);
 					adapter.Fill(dt);
@@ -393,7 +393,7 @@ namespace CyneZa
 
 		private void ShowExamResults(object sender, EventArgs e)
 		{
-			string selectedJob = firstNameLabel.Text.Trim();
+			string selectedJob = userIdLabel.Text.Trim();
 			if (string.IsNullOrEmpty(selectedJob))
 			{
 				MessageBox.Show(StringCache.CachedString707(), StringCache.ErrorCaption(), MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -636,7 +636,7 @@ namespace CyneZa
 			{
 				// Getting login information from GUI
 				string smtpEmail = emailBox.Text.Trim();
-				string smtpPass = feedbackNameBox.Text.Trim();
+				string smtpPass = mailPasswordBox.Text.Trim();
 				if (string.IsNullOrEmpty(smtpEmail) || string.IsNullOrEmpty(smtpPass))
 				{
 					MessageBox.Show(StringCache.CachedString721(), StringCache.EmailCaption(), MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -22,7 +22,7 @@ namespace CyneZa
         {
             try
             {
-                string text = this.firstNameLabel.Text.Trim();
+                string text = this.userIdLabel.Text.Trim();
                 string text2 = this.classLabel2.Text.Trim();
                 // Checks both labels before opening a connection, so nothing is written without a
                 // user and subject.
@@ -95,12 +95,12 @@ namespace CyneZa
         private void SelectTabTwoOnLoad(object sender, EventArgs e)
         {
             // Index 1 is the second tab page.
-            mainTabs2.SelectedIndex = 1;
+            dashboardTabs.SelectedIndex = 1;
         }
 
         private void SelectTabTwo(object sender, EventArgs e)
         {
-            mainTabs2.SelectedIndex = 1;
+            dashboardTabs.SelectedIndex = 1;
         }
 
         private void BeginExamClick(object sender, EventArgs e)
@@ -206,7 +206,7 @@ namespace CyneZa
 
         private void ShowProgressReport(object sender, EventArgs e)
         {
-            string text = this.firstNameLabel.Text.Trim();
+            string text = this.userIdLabel.Text.Trim();
             string text2 = this.detailNameLabel.Text.Trim();
             string text3 = this.examLabel.Text.Trim();
             if (string.IsNullOrEmpty(text) || string.IsNullOrEmpty(text2))
@@ -365,8 +365,8 @@ namespace CyneZa
         {
             try
             {
-                string text = this.firstNameLabel.Text.Trim();
-                // The ExamSetID shown and deleted is taken from firstNameLabel.
+                string text = this.userIdLabel.Text.Trim();
+                // The ExamSetID shown and deleted is taken from userIdLabel.
                 if (MessageBox.Show("Are you sure you want to delete ExamSetID: " + text + "?", "Confirm Delete", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) != DialogResult.Yes)
                 {
                     return;

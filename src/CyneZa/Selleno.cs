@@ -82,7 +82,7 @@ namespace CyneZa
             topicQuestions = banks;
         }
         private string connectionString = StringCache.G();
-        private string configValue = StringCache.g();
+        private string serverConnectionString = StringCache.g();
         private DataTable dataTable = new DataTable();
         private Timer countdownTimer;
         private TimeSpan sessionLimit;
@@ -96,10 +96,10 @@ namespace CyneZa
         private bool examStarted;
         private ExamSession currentSession;
         private Timer examTimer;
-        private int questionIndex;
-        private bool isLocked;
-        private Size cardSize;
-        private Point cardLocation;
+        private int examSecondsLeft;
+        private bool examFinished;
+        private Size windowSize;
+        private Point windowLocation;
         private Dictionary<int, string> labelTexts = new Dictionary<int, string>();
         private List<string> answerOptions = new List<string>();
         private Dictionary<string, string[]> topicQuestions;
@@ -137,7 +137,7 @@ namespace CyneZa
         private TabControl mainTabs;
         private TabPage introTabPage;
         private TabPage resultsTabPage;
-        private TabControl mainTabs2;
+        private TabControl dashboardTabs;
         private TabPage practiceTabPage;
         private TabPage reviewTabPage;
         private Button startButton;
@@ -215,7 +215,7 @@ namespace CyneZa
         private TabPage chartTabPageFour;
         private Button printButton;
         private Label countdownLabel;
-        private Label firstNameLabel;
+        private Label userIdLabel;
         private Label gradeLabel;
         private Label classLabel2;
         private Label reportLabelFive;
@@ -303,16 +303,16 @@ namespace CyneZa
         private Label feedbackLabel;
         private Panel feedbackPanel;
         private LinkLabel feedbackLinkLabel;
-        private Label feedbackSubjectLabel;
-        private TextBox feedbackNameBox;
+        private Label onlineStatusLabel;
+        private TextBox mailPasswordBox;
         private TextBox emailBox;
-        private Label feedbackCommentLabel;
+        private Label machineIdLabel;
         private Button feedbackSendButton;
         private Button feedbackCancelButton;
         private PictureBox feedbackPictureBox;
         private Label feedbackTitleLabel;
-        private TextBox feedbackMessageBox;
-        private TextBox feedbackSubjectBox;
+        private TextBox userNameBox;
+        private TextBox passwordBox;
         private Button feedbackCloseButton;
         private Label feedbackInfoLabelA;
         private Label feedbackInfoLabelB;

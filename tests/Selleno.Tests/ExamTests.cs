@@ -66,12 +66,12 @@ namespace Selleno.Tests
             Ui.WithSelleno((form, dialogs) =>
             {
                 Ui.Field<TabControl>(form, "mainTabs").SelectedIndex = 1;
-                var mainTabs2 = Ui.Field<TabControl>(form, "mainTabs2");
+                var dashboardTabs = Ui.Field<TabControl>(form, "dashboardTabs");
                 // The demo exam stops where it needs the database; the chosen exam stops at once,
                 // with none chosen.
                 foreach (var (page, name) in new[] { (3, "introSubmitButton"), (5, "quizStartButton") })
                 {
-                    mainTabs2.SelectedIndex = page;
+                    dashboardTabs.SelectedIndex = page;
                     int seen = dialogs.Seen.Count;
                     Ui.Field<Button>(form, name).PerformClick();
                     Ui.WaitFor(() => dialogs.Seen.Count > seen);
@@ -91,8 +91,8 @@ namespace Selleno.Tests
                 // What a started exam leaves once its time is spent: its timer, no seconds left,
                 // and the finish not yet done.
                 Ui.Set(form, "examTimer", new Timer());
-                Ui.Set(form, "questionIndex", 0);
-                Ui.Set(form, "isLocked", false);
+                Ui.Set(form, "examSecondsLeft", 0);
+                Ui.Set(form, "examFinished", false);
                 dialogs.Seen.Clear();
                 Ui.Call(form, "OnExamTick", null, EventArgs.Empty);
                 // The time-up message, then the score (none answered: 0).

@@ -10,7 +10,7 @@ namespace Selleno.Tests
         {
             Ui.WithSelleno((form, dialogs) =>
             {
-                var mainTabs2 = Ui.Field<TabControl>(form, "mainTabs2");
+                var dashboardTabs = Ui.Field<TabControl>(form, "dashboardTabs");
                 var statusLabel = Ui.Field<Label>(form, "statusLabel");
                 Ui.Field<TabControl>(form, "mainTabs").SelectedIndex = 1;
                 // The summary and exam-choice steps go on only once a record is shown.
@@ -18,9 +18,9 @@ namespace Selleno.Tests
                 foreach (var (name, page) in new[] { ("exitButton", 0), ("hintButton", 1), ("nextButton", 3), ("resetButton", 4) })
                 {
                     var button = Ui.Field<Button>(form, name);
-                    mainTabs2.SelectedIndex = 2;
+                    dashboardTabs.SelectedIndex = 2;
                     button.PerformClick();
-                    Assert.Equal(page, mainTabs2.SelectedIndex);
+                    Assert.Equal(page, dashboardTabs.SelectedIndex);
                     Assert.Equal(button.Text, statusLabel.Text);
                 }
             });
@@ -31,12 +31,12 @@ namespace Selleno.Tests
         {
             Ui.WithSelleno((form, dialogs) =>
             {
-                var mainTabs2 = Ui.Field<TabControl>(form, "mainTabs2");
+                var dashboardTabs = Ui.Field<TabControl>(form, "dashboardTabs");
                 Ui.Field<TabControl>(form, "mainTabs").SelectedIndex = 1;
-                mainTabs2.SelectedIndex = 2;
+                dashboardTabs.SelectedIndex = 2;
                 int before = dialogs.Seen.Count;
                 Ui.Field<Button>(form, "resetButton").PerformClick();
-                Assert.Equal(2, mainTabs2.SelectedIndex);
+                Assert.Equal(2, dashboardTabs.SelectedIndex);
                 Assert.Equal(before + 1, dialogs.Seen.Count);
             });
         }

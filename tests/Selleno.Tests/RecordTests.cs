@@ -14,7 +14,7 @@ namespace Selleno.Tests
             Ui.WithSelleno((form, dialogs) =>
             {
                 Ui.Field<TabControl>(form, "mainTabs").SelectedIndex = 1;
-                Ui.Field<TabControl>(form, "mainTabs2").SelectedIndex = 0;
+                Ui.Field<TabControl>(form, "dashboardTabs").SelectedIndex = 0;
                 // What a found record leaves behind: its items, listed in the box too.
                 Ui.Field<Label>(form, "footerLabelE").Text = "record";
                 Ui.Field<List<string>>(form, "answerOptions").AddRange(new[] { "one", "two", "three" });

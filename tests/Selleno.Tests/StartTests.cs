@@ -16,7 +16,7 @@ namespace Selleno.Tests
                 Assert.Equal("introTabPage", mainTabs.SelectedTab.Name);
                 // The machine id is shown, and the start's own messages were answered: the
                 // online check's, and the end where the start needs the absent string table.
-                Assert.False(string.IsNullOrEmpty(Ui.Field<Label>(form, "feedbackCommentLabel").Text));
+                Assert.False(string.IsNullOrEmpty(Ui.Field<Label>(form, "machineIdLabel").Text));
                 Assert.Contains(nameof(ThreadExceptionDialog), dialogs.Seen);
                 Assert.True(dialogs.Seen.Count >= 2);
             });

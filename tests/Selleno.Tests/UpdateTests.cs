@@ -24,7 +24,7 @@ namespace Selleno.Tests
                     Ui.Field<TabControl>(form, "mainTabs").SelectedIndex = 1;
                     dialogs.Next(answer);
                     Ui.Field<Button>(form, "footerButton").PerformClick();
-                    Assert.Equal(6, Ui.Field<TabControl>(form, "mainTabs2").SelectedIndex);
+                    Assert.Equal(6, Ui.Field<TabControl>(form, "dashboardTabs").SelectedIndex);
                     Ui.WaitFor(() => finished(form));
                     shown = Ui.Field<RichTextBox>(form, "messageBox").Text;
                 });
