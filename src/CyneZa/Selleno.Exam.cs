@@ -12,7 +12,7 @@ namespace CyneZa
 {
     public partial class Selleno : Form
     {
-        // === CẬP NHẬT: Hàm Reset Màu Nút (Xanh lá - Trắng) ===
+        // Hàm Reset Màu Nút (Xanh lá - Trắng)
         private void ColorNavButtons(ExamSession session)
         {
             foreach (Control c in session.NavPanel.Controls)

@@ -221,13 +221,13 @@ namespace CyneZa
 
             this.FormatInfoText();
 
-            Label[] packageLabels = new Label[]
+            Label[] subjectLinks = new Label[]
             {
         this.resourceLinkEight, this.resourceLinkSix, this.resourceLinkFour, this.resourceLinkTwo, this.resourceLinkSeven,
         this.resourceLinkFive, this.resourceLinkThree, this.resourceLinkOne
             };
 
-            foreach (Label lbl in packageLabels)
+            foreach (Label lbl in subjectLinks)
             {
                 if (lbl != null)
                 {
@@ -268,9 +268,9 @@ namespace CyneZa
             Label lbl = sender as Label;
             if (lbl == null) return;
 
-            string packageName = lbl.Text.Trim();
+            string subject = lbl.Text.Trim();
 
-            SearchRecords(packageName);
+            SearchRecords(subject);
         }
 
         private bool IsOnline()
@@ -279,9 +279,7 @@ namespace CyneZa
             {
                 using (Ping ping = new Ping())
                 {
-                    PingReply reply;
-
-                    reply = ping.Send(StringCache.CachedString60(), 3000);
+                    PingReply reply = ping.Send(StringCache.CachedString60(), 3000);
                     return reply.Status == IPStatus.Success;
                 }
             }
@@ -295,26 +293,26 @@ namespace CyneZa
 
         private string GetMachineId()
         {
-            // Step 1: Try to read stored UVI (stays same forever for this PC)
-            string storedUVI = ReadMachineId();
-            if (!string.IsNullOrEmpty(storedUVI))
+            // Try to read stored UVI (stays same forever for this PC)
+            string storedMachineId = ReadMachineId();
+            if (!string.IsNullOrEmpty(storedMachineId))
             {
-                return storedUVI; // Always use existing UVI once generated
+                return storedMachineId; // Always use existing UVI once generated
             }
 
-            // Step 2: Generate only if it doesn't exist
-            string macColection = GetMacAddresses();
-            if (string.IsNullOrEmpty(macColection))
+            // Generate only if it doesn't exist
+            string macAddresses = GetMacAddresses();
+            if (string.IsNullOrEmpty(macAddresses))
             {
-                macColection = Environment.MachineName; // fallback
+                macAddresses = Environment.MachineName; // fallback
             }
 
-            string uvi = this.ComputeShortHash(macColection);
+            string machineId = this.ComputeShortHash(macAddresses);
 
-            // Step 3: Store it permanently
-            SaveMachineId(uvi);
+            // Store it permanently
+            SaveMachineId(machineId);
 
-            return uvi;
+            return machineId;
         }
 
         private string GetMacAddresses()
@@ -356,11 +354,11 @@ namespace CyneZa
             }
         }
 
-        private void SaveMachineId(string uvi)
+        private void SaveMachineId(string machineId)
         {
             using (RegistryKey key = Registry.CurrentUser.CreateSubKey(StringCache.CachedString62()))
             {
-                key.SetValue(StringCache.CachedString63(), uvi);
+                key.SetValue(StringCache.CachedString63(), machineId);
             }
         }
 
@@ -758,7 +756,7 @@ namespace CyneZa
                         string newPassword = this.GenerateRandomString(8);
                         string newPasswordHash = this.ComputeSha256Hex(newPassword);
 
-                        string smtpGmail = StringCache.CachedString69();
+                        string smtpEmail = StringCache.CachedString69();
                         string smtpPassword = StringCache.CachedString69();
 
                         using (MySqlConnection serverConn = new MySqlConnection(serverConnectionString))
@@ -771,7 +769,7 @@ namespace CyneZa
                             {
                                 if (reader.Read())
                                 {
-                                    smtpGmail = reader[StringCache.CachedString96()].ToString();
+                                    smtpEmail = reader[StringCache.CachedString96()].ToString();
                                     smtpPassword = reader[StringCache.CachedString97()].ToString();
                                 }
                             }
@@ -779,7 +777,7 @@ namespace CyneZa
 
                         // The new password is stored only once the mail that carries it has gone
                         // out, so a failed mail leaves the old one in force.
-                        if (!this.SendPasswordEmail(smtpGmail, smtpPassword, email, email, newPassword))
+                        if (!this.SendPasswordEmail(smtpEmail, smtpPassword, email, email, newPassword))
                         {
                             return;
                         }

@@ -14,7 +14,7 @@ namespace CyneZa
     {
         private async void OnPayClick(object sender, EventArgs e)
         {
-            string studentID = this.userIdLabel.Text.Trim();
+            string studentId = this.userIdLabel.Text.Trim();
             // The checks run in order: missing code, then already paid, then a positive amount.
             if (this.codeLabel.Text.Trim() == StringCache.MissingCodeValue())
             {
@@ -32,17 +32,17 @@ namespace CyneZa
             {
                 // The cast truncates toward zero, so 12.345 becomes 1234 hundredths and any amount
                 // below 0.01 becomes 0.
-                int num = (int)(result * 100m);
+                int hundredths = (int)(result * 100m);
                 try
                 {
-                    using HttpClient http2 = new HttpClient();
-                    FormUrlEncodedContent formUrlEncodedContent = new FormUrlEncodedContent(new Dictionary<string, string>
+                    using HttpClient http = new HttpClient();
+                    FormUrlEncodedContent form = new FormUrlEncodedContent(new Dictionary<string, string>
                     {
-                        { StringCache.StudentIdField(), studentID },
-                        { StringCache.AmountField(), num.ToString() }
+                        { StringCache.StudentIdField(), studentId },
+                        { StringCache.AmountField(), hundredths.ToString() }
                     });
-                    HttpResponseMessage httpResponseMessage = await http2.PostAsync(StringCache.PaymentStartUrl(), formUrlEncodedContent);
-                    dynamic apiResult = JsonConvert.DeserializeObject(await httpResponseMessage.Content.ReadAsStringAsync());
+                    HttpResponseMessage response = await http.PostAsync(StringCache.PaymentStartUrl(), form);
+                    dynamic apiResult = JsonConvert.DeserializeObject(await response.Content.ReadAsStringAsync());
                     // A response without a link stops here, before any browser is opened.
                     if (apiResult == null || apiResult[StringCache.DataField()] == null || apiResult[StringCache.DataField()][StringCache.LinkField()] == null)
                     {
@@ -77,14 +77,14 @@ namespace CyneZa
                             // The wait comes before each check, so the first status request is
                             // sent five seconds after the page opens.
                             await Task.Delay(5000);
-                            HttpResponseMessage statusResponse = await http2.GetAsync(StringCache.PaymentStatusUrl() + paymentId);
+                            HttpResponseMessage statusResponse = await http.GetAsync(StringCache.PaymentStatusUrl() + paymentId);
                             dynamic status = JsonConvert.DeserializeObject(await statusResponse.Content.ReadAsStringAsync());
                             // Only a paid field that is exactly true counts, so a missing field or
                             // any other value keeps polling.
                             if (status != null && status[StringCache.PaidField()] == true)
                             {
                                 paid = true;
-                                SaveRecordValue(studentID, paymentId);
+                                SaveRecordValue(studentId, paymentId);
                                 LoadStudentRecord();
                                 // This reverses the scaling by 100 used when starting the payment,
                                 // so a returned 1250 shows as 12.50.

@@ -14,13 +14,13 @@ namespace CyneZa
     {
         private void LoadStudentRecord()
         {
-            string selectedMakadis = examCodeLabel.Text;
-            string kodsys = userNameBox.Text.Trim();
-            string agentPass = detailBox.Text.Trim();
+            string examCode = examCodeLabel.Text;
+            string userName = userNameBox.Text.Trim();
+            string detail = detailBox.Text.Trim();
 
             // Nothing is queried, and nothing is shown, when the exam code or the trimmed key is
             // empty; an empty third field only changes which query runs.
-            if (string.IsNullOrEmpty(selectedMakadis) || string.IsNullOrEmpty(kodsys))
+            if (string.IsNullOrEmpty(examCode) || string.IsNullOrEmpty(userName))
                 return;
 
             using (MySqlConnection conn = new MySqlConnection(connectionString))
@@ -31,14 +31,14 @@ namespace CyneZa
 
                     // The two queries differ by one parameter; keep this choice in step with the
                     // conditional AddWithValue below so each query gets the parameters it names.
-                    string query = string.IsNullOrEmpty(agentPass) ? StringCache.CachedString535() : StringCache.CachedString534();
+                    string query = string.IsNullOrEmpty(detail) ? StringCache.CachedString535() : StringCache.CachedString534();
 
                     using (MySqlCommand cmd = new MySqlCommand(query, conn))
                     {
-                        cmd.Parameters.AddWithValue(StringCache.aM(), kodsys);
-                        cmd.Parameters.AddWithValue(StringCache.CachedString471(), selectedMakadis);
-                        if (!string.IsNullOrEmpty(agentPass))
-                            cmd.Parameters.AddWithValue(StringCache.CachedString470(), agentPass);
+                        cmd.Parameters.AddWithValue(StringCache.aM(), userName);
+                        cmd.Parameters.AddWithValue(StringCache.CachedString471(), examCode);
+                        if (!string.IsNullOrEmpty(detail))
+                            cmd.Parameters.AddWithValue(StringCache.CachedString470(), detail);
 
                         using (MySqlDataReader reader = cmd.ExecuteReader())
                         {
@@ -358,7 +358,7 @@ namespace CyneZa
         {
             // RowIndex is -1 for a header click, which has no row to read.
             if (e.RowIndex < 0) return;
-            DataGridViewRow r = (DataGridViewRow)historyGrid.Rows[e.RowIndex];
+            DataGridViewRow r = historyGrid.Rows[e.RowIndex];
 
             // Cells[name] throws if the bound result has no such column; a NULL cell yields empty
             // text.
@@ -396,15 +396,15 @@ namespace CyneZa
         /// There is no catch here; database errors go to the caller. The code comes from codeLabel,
         /// filled by LoadStudentRecord.
         /// </summary>
-        private void SaveRecordValue(string productName, string category)
+        private void SaveRecordValue(string studentId, string paymentId)
         {
             using (MySqlConnection conn = new MySqlConnection(connectionString))
             {
                 conn.Open();
                 using (MySqlCommand cmd = new MySqlCommand(StringCache.CachedString582(), conn))
                 {
-                    cmd.Parameters.AddWithValue(StringCache.aM(), productName);
-                    cmd.Parameters.AddWithValue(StringCache.CachedString583(), category);
+                    cmd.Parameters.AddWithValue(StringCache.aM(), studentId);
+                    cmd.Parameters.AddWithValue(StringCache.CachedString583(), paymentId);
                     cmd.Parameters.AddWithValue(StringCache.CachedString470(), codeLabel.Text.Trim());
                     cmd.ExecuteNonQuery();
                 }
@@ -417,10 +417,10 @@ namespace CyneZa
         }
         private void LoadSearchGrid(string filterText)
         {
-            string workerCode = examLabel.Text.Trim();
+            string examCode = examLabel.Text.Trim();
             // Nothing is loaded when either the filter or the code is empty, and the grid keeps
             // its old rows.
-            if (string.IsNullOrEmpty(filterText) || string.IsNullOrEmpty(workerCode))
+            if (string.IsNullOrEmpty(filterText) || string.IsNullOrEmpty(examCode))
                 return;
 
             string sql = StringCache.CachedString584();
@@ -431,7 +431,7 @@ namespace CyneZa
                 using (MySqlCommand cmd = new MySqlCommand(sql, conn))
                 {
                     cmd.Parameters.AddWithValue(StringCache.CachedString555(), filterText);
-                    cmd.Parameters.AddWithValue(StringCache.CachedString424(), workerCode);
+                    cmd.Parameters.AddWithValue(StringCache.CachedString424(), examCode);
 
                     MySqlDataAdapter adapter = new MySqlDataAdapter(cmd);
                     System.Data.DataTable dt = new System.Data.DataTable();
@@ -504,7 +504,7 @@ namespace CyneZa
             // One tick per second matches the one-second step in OnCountdownTick. This timer ticks
             // on the UI thread, so handlers can update controls directly.
             countdownTimer.Interval = 1000;
-            countdownTimer.Tick += new EventHandler(OnCountdownTick);
+            countdownTimer.Tick += OnCountdownTick;
             countdownTimer.Start();
         }
 
@@ -541,15 +541,15 @@ namespace CyneZa
             }
         }
 
-        private int CountRecords(string productName, string materialCode)
+        private int CountRecords(string studentId, string studentName)
         {
             using (MySqlConnection conn = new MySqlConnection(connectionString))
             {
                 conn.Open();
                 using (MySqlCommand cmd = new MySqlCommand(StringCache.CachedString591(), conn))
                 {
-                    cmd.Parameters.AddWithValue(StringCache.aM(), productName);
-                    cmd.Parameters.AddWithValue(StringCache.CachedString424(), materialCode);
+                    cmd.Parameters.AddWithValue(StringCache.aM(), studentId);
+                    cmd.Parameters.AddWithValue(StringCache.CachedString424(), studentName);
                     // ExecuteScalar reads the first column of the first row and returns null when
                     // there are no rows; Convert.ToInt32(null) gives 0.
                     return Convert.ToInt32(cmd.ExecuteScalar());

@@ -71,22 +71,22 @@ namespace CyneZa
 					}
 				}
 
-				string examType = StringCache.DefaultText();
+				string scoreText = StringCache.DefaultText();
 				int finalScore = 0,
 					totalPossible = 0;
 				// The combined exam sums the four sessions, skipping null ones. E.g. scores of 3
-				// and 5 give a finalScore of 8 and two labels joined into examType.
+				// and 5 give a finalScore of 8 and two labels joined into scoreText.
 				if (exam == StringCache.CachedString674())
 				{
 					var examTuples = new[]
 					{
-						(examiner: firstSession,
+						(session: firstSession,
 						label: chartButtonFour.Text),
-						(examiner: secondSession,
+						(session: secondSession,
 						label: chartButtonTwo.Text),
-						(examiner: thirdSession,
+						(session: thirdSession,
 						label: chartButtonThree.Text),
-						(examiner: fourthSession,
+						(session: fourthSession,
 						label: chartButtonOne.Text)
 					};
 
@@ -94,13 +94,13 @@ namespace CyneZa
 
 					foreach (var examTuple in examTuples)
 					{
-						ExamSession ExamId = examTuple.examiner;
+						ExamSession session = examTuple.session;
 						string label = examTuple.label;
 
-						if (ExamId?.Questions != null)
+						if (session?.Questions != null)
 						{
 							int score = 0;
-							foreach (DataRow row in ExamId.Questions.Rows)
+							foreach (DataRow row in session.Questions.Rows)
 							{
 								// Rows lacking the score column or holding DBNull add nothing,
 								// rather than failing in Convert.ToInt32.
@@ -112,11 +112,11 @@ namespace CyneZa
 							}
 							examLabels.Add($"{label}{StringCache.CachedString675()}{score}");
 							finalScore += score;
-							totalPossible += ExamId.Questions.Rows.Count;
+							totalPossible += session.Questions.Rows.Count;
 						}
 					}
 
-					examType = string.Join(StringCache.CachedString676(), examLabels);
+					scoreText = string.Join(StringCache.CachedString676(), examLabels);
 				}
 				else
 				{
@@ -132,7 +132,7 @@ namespace CyneZa
 						}
 					}
 
-					examType = $"{chartButtonFour.Text}{StringCache.CachedString675()}{score}";
+					scoreText = $"{chartButtonFour.Text}{StringCache.CachedString675()}{score}";
 					finalScore = score;
 					totalPossible = firstSession.Questions.Rows.Count;
 				}
@@ -145,7 +145,7 @@ namespace CyneZa
 					cmdSave.Parameters.AddWithValue(StringCache.CachedString448(), exam);
 					cmdSave.Parameters.AddWithValue(StringCache.CachedString679(), detailDate);
 					cmdSave.Parameters.AddWithValue(StringCache.CachedString424(), detailName);
-					cmdSave.Parameters.AddWithValue(StringCache.CachedString680(), examType);
+					cmdSave.Parameters.AddWithValue(StringCache.CachedString680(), scoreText);
 					cmdSave.Parameters.AddWithValue(StringCache.CachedString681(), finalScore);
 					// Saved in local time.
 					cmdSave.Parameters.AddWithValue(StringCache.CachedString682(), DateTime.Now);
@@ -242,8 +242,8 @@ namespace CyneZa
 			ClassPrintContext printContext = new ClassPrintContext();
 			printContext.owner = this;
 
-			string selectedJob = quizComboBox.SelectedItem?.ToString();
-			if (string.IsNullOrEmpty(selectedJob))
+			string selectedExam = quizComboBox.SelectedItem?.ToString();
+			if (string.IsNullOrEmpty(selectedExam))
 			{
 				MessageBox.Show(StringCache.CachedString689());
 				return;
@@ -255,7 +255,7 @@ namespace CyneZa
 				conn.Open();
 				using (var cmd = new MySql.Data.MySqlClient.MySqlCommand(StringCache.CachedString690(), conn))
 				{
-					cmd.Parameters.AddWithValue(StringCache.CachedString424(), selectedJob);
+					cmd.Parameters.AddWithValue(StringCache.CachedString424(), selectedExam);
 					var adapter = new MySql.Data.MySqlClient.MySqlDataAdapter(cmd);
 					adapter.Fill(printContext.resultsTable);
 				}
@@ -393,24 +393,24 @@ namespace CyneZa
 
 		private void ShowExamResults(object sender, EventArgs e)
 		{
-			string selectedJob = userIdLabel.Text.Trim();
-			if (string.IsNullOrEmpty(selectedJob))
+			string userId = userIdLabel.Text.Trim();
+			if (string.IsNullOrEmpty(userId))
 			{
 				MessageBox.Show(StringCache.CachedString707(), StringCache.ErrorCaption(), MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return;
 			}
-			DataTable Showdt = new DataTable();
+			DataTable dt = new DataTable();
 			using (var conn = new MySql.Data.MySqlClient.MySqlConnection(connectionString))
 			{
 				conn.Open();
 				using (var cmd = new MySql.Data.MySqlClient.MySqlCommand(StringCache.CachedString708(), conn))
 				{
-					cmd.Parameters.AddWithValue(StringCache.UserParameter(), selectedJob);
+					cmd.Parameters.AddWithValue(StringCache.UserParameter(), userId);
 					var adapter = new MySql.Data.MySqlClient.MySqlDataAdapter(cmd);
-					adapter.Fill(Showdt);
+					adapter.Fill(dt);
 				}
 			}
-			if (Showdt.Rows.Count == 0)
+			if (dt.Rows.Count == 0)
 			{
 				MessageBox.Show(StringCache.CachedString709(), StringCache.CachedString416(), MessageBoxButtons.OK, MessageBoxIcon.Information);
 				return;
@@ -418,7 +418,7 @@ namespace CyneZa
 
 			var resultForm = new Form
 			{
-				Text = StringCache.CachedString710() + selectedJob,
+				Text = StringCache.CachedString710() + userId,
 				Width = 800,
 				Height = 500,
 				StartPosition = FormStartPosition.CenterScreen
@@ -446,7 +446,7 @@ namespace CyneZa
 			listView.SmallImageList = images;
 
 			int index = 1;
-			foreach (DataRow row in Showdt.Rows)
+			foreach (DataRow row in dt.Rows)
 			{
 				var item = new ListViewItem(index.ToString());
 				if (row[StringCache.CachedString396()] != DBNull.Value)
@@ -560,7 +560,6 @@ namespace CyneZa
 			resultForm.ShowDialog();
 		}
 
-		//Part of the Timer code
 		//the timeLimit is given in minutes
 		void StartDemoCountdown(int timeLimit)
 		{

@@ -22,43 +22,43 @@ namespace CyneZa
         {
             try
             {
-                string text = this.userIdLabel.Text.Trim();
-                string text2 = this.classLabel2.Text.Trim();
+                string userId = this.userIdLabel.Text.Trim();
+                string subjectId = this.classLabel2.Text.Trim();
                 // Checks both labels before opening a connection, so nothing is written without a
                 // user and subject.
-                if (string.IsNullOrWhiteSpace(text) || string.IsNullOrWhiteSpace(text2))
+                if (string.IsNullOrWhiteSpace(userId) || string.IsNullOrWhiteSpace(subjectId))
                 {
                     MessageBox.Show("Please select User ID and Subject in Screen 1.", "Selleno", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
-                int num = this.ScoreAnswers(this.resultsRichBox.Text);
-                int num2 = this.ScoreAnswers(this.noticeBox.Text);
-                int num3 = num + num2;
-                string text3 = $"CQ1={num}, CQ2={num2}";
+                int firstPartScore = this.ScoreAnswers(this.resultsRichBox.Text);
+                int secondPartScore = this.ScoreAnswers(this.noticeBox.Text);
+                int totalMarks = firstPartScore + secondPartScore;
+                string partScores = $"CQ1={firstPartScore}, CQ2={secondPartScore}";
                 DateTime now = DateTime.Now;
-                using (MySqlConnection mySqlConnection = new MySqlConnection(this.connectionString))
+                using (MySqlConnection connection = new MySqlConnection(this.connectionString))
                 {
-                    mySqlConnection.Open();
-                    using (MySqlCommand mySqlCommand = new MySqlCommand("INSERT INTO tbl_exam_record (user_id, subject_id, ExamSetID, ScreenActive, FullScreenMode, TabSwitchCount, EventDetails, MarksCalc, ExamDate) VALUES (@uid, @sid, @eid, @screen, @fs, @tab, @evt, @marks, @exam_date)", mySqlConnection))
+                    connection.Open();
+                    using (MySqlCommand command = new MySqlCommand("INSERT INTO tbl_exam_record (user_id, subject_id, ExamSetID, ScreenActive, FullScreenMode, TabSwitchCount, EventDetails, MarksCalc, ExamDate) VALUES (@uid, @sid, @eid, @screen, @fs, @tab, @evt, @marks, @exam_date)", connection))
                     {
-                        mySqlCommand.Parameters.AddWithValue("@uid", text);
-                        mySqlCommand.Parameters.AddWithValue("@sid", text2);
-                        mySqlCommand.Parameters.AddWithValue("@screen", "");
-                        mySqlCommand.Parameters.AddWithValue("@eid", this.examCodeLabel.Text.Trim());
-                        mySqlCommand.Parameters.AddWithValue("@fs", 1);
-                        mySqlCommand.Parameters.AddWithValue("@evt", "Selleno");
+                        command.Parameters.AddWithValue("@uid", userId);
+                        command.Parameters.AddWithValue("@sid", subjectId);
+                        command.Parameters.AddWithValue("@screen", "");
+                        command.Parameters.AddWithValue("@eid", this.examCodeLabel.Text.Trim());
+                        command.Parameters.AddWithValue("@fs", 1);
+                        command.Parameters.AddWithValue("@evt", "Selleno");
                         // The TabSwitchCount column receives the per-part score text, e.g.
                         // "CQ1=30, CQ2=20".
-                        mySqlCommand.Parameters.AddWithValue("@tab", text3);
+                        command.Parameters.AddWithValue("@tab", partScores);
                         // MarksCalc holds the sum of both parts, e.g. 30 + 20 = 50.
-                        mySqlCommand.Parameters.AddWithValue("@marks", num3);
-                        mySqlCommand.Parameters.AddWithValue("@exam_date", now);
-                        mySqlCommand.ExecuteNonQuery();
+                        command.Parameters.AddWithValue("@marks", totalMarks);
+                        command.Parameters.AddWithValue("@exam_date", now);
+                        command.ExecuteNonQuery();
                     }
                 }
                 // This runs only after the insert succeeds. If it throws, the row is already saved
                 // but the catch still shows a save error.
-                this.SendResultEmail(text, text2, num, num2);
+                this.SendResultEmail(userId, subjectId, firstPartScore, secondPartScore);
                 MessageBox.Show("Exam completed and saved to Supabase!", "Selleno", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
@@ -69,7 +69,7 @@ namespace CyneZa
 
         private int ScoreAnswers(string section)
         {
-            int num = 0;
+            int score = 0;
             // A missing session, question table or answer map scores 0 rather than throwing.
             if (firstSession?.Questions == null || firstSession.UserAnswers == null)
             {
@@ -82,14 +82,14 @@ namespace CyneZa
                 // Each answer key is used as a row index into Questions, and a key outside the row
                 // range throws. When called from SubmitExam, that exception is caught there and
                 // shown as a save error.
-                string b = firstSession.Questions.Rows[key]["correctoption"].ToString();
-                if (value == b)
+                string correctOption = firstSession.Questions.Rows[key]["correctoption"].ToString();
+                if (value == correctOption)
                 {
                     // Each matching answer is worth 10 marks, so three matches give 30.
-                    num += 10;
+                    score += 10;
                 }
             }
-            return num;
+            return score;
         }
 
         private void SelectTabTwoOnLoad(object sender, EventArgs e)
@@ -105,8 +105,8 @@ namespace CyneZa
 
         private void BeginExamClick(object sender, EventArgs e)
         {
-            var text = countdownLabel.Text.Trim();
-            if (!TimeSpan.TryParse(text, out TimeSpan result))
+            var timeText = countdownLabel.Text.Trim();
+            if (!TimeSpan.TryParse(timeText, out TimeSpan result))
             {
                 MessageBox.Show("Please enter exam time in hh:mm:ss format.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
@@ -125,8 +125,8 @@ namespace CyneZa
                     return;
                 }
                 // Upper-casing lets "cq1_1" match the same branch as "CQ1_1".
-                string text2 = this.actionLabel.Text.Trim().ToUpper();
-                if (text2 == "CQ1_1")
+                string examCode = this.actionLabel.Text.Trim().ToUpper();
+                if (examCode == "CQ1_1")
                 {
                     // Each code stops its own timer before finishing, and the null-conditional
                     // call skips a timer that was never created.
@@ -134,14 +134,14 @@ namespace CyneZa
                     SubmitExam();
                     return;
                 }
-                if (text2 == "CQ2_1")
+                if (examCode == "CQ2_1")
                 {
                     countdownTimer?.Stop();
                     this.SaveExamResult();
                     this.UnlockForm();
                     return;
                 }
-                if (text2 == "CQ3_1")
+                if (examCode == "CQ3_1")
                 {
                     examTimer?.Stop();
                     this.FinishExam();
@@ -206,28 +206,28 @@ namespace CyneZa
 
         private void ShowProgressReport(object sender, EventArgs e)
         {
-            string text = this.userIdLabel.Text.Trim();
-            string text2 = this.detailNameLabel.Text.Trim();
-            string text3 = this.examLabel.Text.Trim();
-            if (string.IsNullOrEmpty(text) || string.IsNullOrEmpty(text2))
+            string subjectId = this.userIdLabel.Text.Trim();
+            string topicNo = this.detailNameLabel.Text.Trim();
+            string level = this.examLabel.Text.Trim();
+            if (string.IsNullOrEmpty(subjectId) || string.IsNullOrEmpty(topicNo))
             {
                 MessageBox.Show("Please select subject and topic first.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
-            int num = new CheckBox[]{this.introCheckEight, this.introCheckSeven, this.introCheckSix, this.introCheckFive,this.introCheckFour, this.introCheckThree, this.introCheckTwo, this.introCheckOne}.Count((CheckBox x) => x.Checked);
+            int selectedCount = new CheckBox[]{this.introCheckEight, this.introCheckSeven, this.introCheckSix, this.introCheckFive,this.introCheckFour, this.introCheckThree, this.introCheckTwo, this.introCheckOne}.Count(x => x.Checked);
             using (var connection = new MySqlConnection(connectionString))
             {
                 connection.Open();
                 var countCmd = new MySqlCommand("SELECT COUNT(id_qbank) FROM question_bank WHERE subject_id = @subject_id AND topic_no = @topic_no AND level = @level", connection);
-                countCmd.Parameters.AddWithValue("@subject_id", text);
-                countCmd.Parameters.AddWithValue("@topic_no", text2);
-                countCmd.Parameters.AddWithValue("@level", text3);
+                countCmd.Parameters.AddWithValue("@subject_id", subjectId);
+                countCmd.Parameters.AddWithValue("@topic_no", topicNo);
+                countCmd.Parameters.AddWithValue("@level", level);
                 var availableQuestions = Convert.ToInt32(countCmd.ExecuteScalar());
 
                 // With no boxes checked, the count is 0 and this check always passes.
-                if (availableQuestions < num)
+                if (availableQuestions < selectedCount)
                 {
-                    MessageBox.Show($"You cannot select {num} questions. Questions in database: {availableQuestions}",
+                    MessageBox.Show($"You cannot select {selectedCount} questions. Questions in database: {availableQuestions}",
                         "Not Enough Questions", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
@@ -239,9 +239,9 @@ namespace CyneZa
                 // Only the plan with the latest test_date is read, and an empty result is handled
                 // below.
                 var command = new MySqlCommand("SELECT test_date, duration, score_cq1, score_cq2, score_cq3, score_mcq, percentage FROM tbl_examset_plan WHERE subject_id = @subject_id AND topic_no = @topic_no AND level = @level ORDER BY test_date DESC LIMIT 1", connection);
-                command.Parameters.AddWithValue("@subject_id", text);
-                command.Parameters.AddWithValue("@topic_no", text2);
-                command.Parameters.AddWithValue("@level", text3);
+                command.Parameters.AddWithValue("@subject_id", subjectId);
+                command.Parameters.AddWithValue("@topic_no", topicNo);
+                command.Parameters.AddWithValue("@level", level);
                 var adapter = new MySqlDataAdapter(command);
                 adapter.Fill(dataTable);
             }
@@ -254,7 +254,7 @@ namespace CyneZa
             // Convert.ToInt32 throws on a DBNull column, and this method has no try block, so a
             // null score escapes to the caller.
             var minScore = 50;
-            var components = new List<(string name, int score)>
+            var parts = new List<(string name, int score)>
             {
                 ("CQ1", Convert.ToInt32(dataRow["score_cq1"])),
                 ("CQ2", Convert.ToInt32(dataRow["score_cq2"])),
@@ -263,25 +263,21 @@ namespace CyneZa
             };
             var passedCount = 0;
             var summaryDetails = "";
-            foreach (var component in components)
+            foreach (var part in parts)
             {
                 // The threshold is inclusive, so a score of exactly 50 counts as passed.
-                if (component.score >= minScore)
+                if (part.score >= minScore)
                 {
                     passedCount++;
-                    var text4 = summaryDetails;
-                    var component2 = component;
-                    summaryDetails = text4 + $"{component2.name} (PASSED): {component2.score}\n";
+                    summaryDetails += $"{part.name} (PASSED): {part.score}\n";
                     continue;
                 }
-                var text5 = summaryDetails;
-                var component3 = component;
-                summaryDetails = text5 + $"{component3.name} (FAILED): {component3.score}\n";
+                summaryDetails += $"{part.name} (FAILED): {part.score}\n";
             }
-            // Percentage of the four components that passed. Three passes give 75.0, which maps to
+            // Percentage of the four parts that passed. Three passes give 75.0, which maps to
             // "Passed with Distinction!", and two give 50.0, which maps to "Passed with Credit!".
-            var num2 = (double)passedCount / (double)components.Count * 100.0;
-            var text6 = (num2 == 100.0) ? "Excellent!" : ((num2 >= 75.0) ? "Passed with Distinction!" : ((num2 >= 50.0) ? "Passed with Credit!" : "Failed. Keep practicing!"));
+            var passedPercent = (double)passedCount / parts.Count * 100.0;
+            var verdict = (passedPercent == 100.0) ? "Excellent!" : ((passedPercent >= 75.0) ? "Passed with Distinction!" : ((passedPercent >= 50.0) ? "Passed with Credit!" : "Failed. Keep practicing!"));
             var form = new Form
             {
                 Text = "Exam Result Summary",
@@ -294,27 +290,27 @@ namespace CyneZa
             {
                 Dock = DockStyle.Fill
             };
-            var panel2 = new Panel
+            var leftPanel = new Panel
             {
                 Dock = DockStyle.Left,
                 Width = 450,
                 Padding = new Padding(20)
             };
-            var label = new Label
+            var headingLabel = new Label
             {
                 Text = "Exam Score Summary:",
                 Font = new System.Drawing.Font("Arial", 14f, FontStyle.Bold),
                 Location = new System.Drawing.Point(10, 20),
                 AutoSize = true
             };
-            var label2 = new Label
+            var totalLabel = new Label
             {
-                Text = $"Total Marks Obtained: {components.Sum(c => c.score)}",
+                Text = $"Total Marks Obtained: {parts.Sum(c => c.score)}",
                 Font = new System.Drawing.Font("Arial", 12f),
                 Location = new System.Drawing.Point(10, 70),
                 AutoSize = true
             };
-            var label3 = new Label
+            var percentageLabel = new Label
             {
                 Text = $"Overall Percentage: {dataRow["percentage"]}%",
                 Font = new System.Drawing.Font("Arial", 12f, FontStyle.Bold),
@@ -322,37 +318,37 @@ namespace CyneZa
                 Location = new System.Drawing.Point(10, 110),
                 AutoSize = true
             };
-            var label4 = new Label
+            var detailsLabel = new Label
             {
                 Text = summaryDetails,
                 Font = new System.Drawing.Font("Arial", 10f),
                 Location = new System.Drawing.Point(10, 160),
                 Size = new System.Drawing.Size(420, 180)
             };
-            var label5 = new Label
+            var verdictLabel = new Label
             {
-                Text = text6,
+                Text = verdict,
                 Font = new System.Drawing.Font("Arial", 11f, FontStyle.Bold),
                 ForeColor = Color.DarkGreen,
                 Location = new System.Drawing.Point(10, 360),
                 Size = new System.Drawing.Size(420, 120)
             };
-            panel2.Controls.Add(label);
-            panel2.Controls.Add(label2);
-            panel2.Controls.Add(label3);
-            panel2.Controls.Add(label4);
-            panel2.Controls.Add(label5);
-            var panel3 = new Panel
+            leftPanel.Controls.Add(headingLabel);
+            leftPanel.Controls.Add(totalLabel);
+            leftPanel.Controls.Add(percentageLabel);
+            leftPanel.Controls.Add(detailsLabel);
+            leftPanel.Controls.Add(verdictLabel);
+            var rightPanel = new Panel
             {
                 Dock = DockStyle.Fill,
                 Padding = new Padding(20)
             };
             form.Controls.Add(panel);
-            panel.Controls.Add(panel3);
-            // Docking follows reverse add order: panel2, added last, docks Left first and panel3
-            // fills what remains. Adding them the other way round lets the Fill panel cover the
-            // left panel.
-            panel.Controls.Add(panel2);
+            panel.Controls.Add(rightPanel);
+            // Docking follows reverse add order: leftPanel, added last, docks Left first and
+            // rightPanel fills what remains. Adding them the other way round lets the Fill panel
+            // cover the left panel.
+            panel.Controls.Add(leftPanel);
             form.ShowDialog();
             form.Dispose();
         }
@@ -365,37 +361,37 @@ namespace CyneZa
         {
             try
             {
-                string text = this.userIdLabel.Text.Trim();
+                string examSetId = this.userIdLabel.Text.Trim();
                 // The ExamSetID shown and deleted is taken from userIdLabel.
-                if (MessageBox.Show("Are you sure you want to delete ExamSetID: " + text + "?", "Confirm Delete", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) != DialogResult.Yes)
+                if (MessageBox.Show("Are you sure you want to delete ExamSetID: " + examSetId + "?", "Confirm Delete", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) != DialogResult.Yes)
                 {
                     return;
                 }
                 // Interaction.InputBox returns an empty string on Cancel, so cancelling stops
                 // here.
-                string text2 = Interaction.InputBox("Enter Subject ID:", "Delete Exam Set", "");
-                if (string.IsNullOrWhiteSpace(text2))
+                string subjectId = Interaction.InputBox("Enter Subject ID:", "Delete Exam Set", "");
+                if (string.IsNullOrWhiteSpace(subjectId))
                 {
                     MessageBox.Show("Subject ID cannot be empty.");
                     return;
                 }
                 // The default is today's date in yyyy-MM-dd form, and the entered text is passed
                 // to the query unparsed.
-                string text3 = Interaction.InputBox("Enter Test Date (YYYY-MM-DD):", "Delete Exam Set", DateTime.Now.ToString("yyyy-MM-dd"));
-                if (string.IsNullOrWhiteSpace(text3))
+                string testDate = Interaction.InputBox("Enter Test Date (YYYY-MM-DD):", "Delete Exam Set", DateTime.Now.ToString("yyyy-MM-dd"));
+                if (string.IsNullOrWhiteSpace(testDate))
                 {
                     MessageBox.Show("Test Date cannot be empty.");
                     return;
                 }
-                using (MySqlConnection mySqlConnection = new MySqlConnection(this.connectionString))
+                using (MySqlConnection connection = new MySqlConnection(this.connectionString))
                 {
-                    mySqlConnection.Open();
-                    using (MySqlCommand mySqlCommand = new MySqlCommand("DELETE FROM tbl_examset_plan WHERE ExamSetID = @exam_id AND subject_id = @subject_id AND test_date = @test_date", mySqlConnection))
+                    connection.Open();
+                    using (MySqlCommand command = new MySqlCommand("DELETE FROM tbl_examset_plan WHERE ExamSetID = @exam_id AND subject_id = @subject_id AND test_date = @test_date", connection))
                     {
-                        mySqlCommand.Parameters.AddWithValue("@exam_id", text);
-                        mySqlCommand.Parameters.AddWithValue("@subject_id", text2);
-                        mySqlCommand.Parameters.AddWithValue("@test_date", text3);
-                        mySqlCommand.ExecuteNonQuery();
+                        command.Parameters.AddWithValue("@exam_id", examSetId);
+                        command.Parameters.AddWithValue("@subject_id", subjectId);
+                        command.Parameters.AddWithValue("@test_date", testDate);
+                        command.ExecuteNonQuery();
                     }
                 }
                 MessageBox.Show("Exam Set deleted from Supabase.", "Deleted", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -627,7 +627,7 @@ namespace CyneZa
             handler.tabs.BackColor = Color.White;
             // The handler object lives on through this delegate, keeping its reference to the tab
             // control as long as the event holds it.
-            handler.tabs.DrawItem += new DrawItemEventHandler(handler.OnDrawTabBackground);
+            handler.tabs.DrawItem += handler.OnDrawTabBackground;
         }
         /// <summary>
         /// The region is taken from the button's size at call time; if the button is resized later
@@ -661,8 +661,8 @@ namespace CyneZa
             // The hand cursor is set here once, independent of what the enter and leave handlers
             // do.
             handler.button.Cursor = Cursors.Hand;
-            handler.button.MouseEnter += new EventHandler(handler.OnButtonMouseEnter);
-            handler.button.MouseLeave += new EventHandler(handler.OnButtonMouseLeave);
+            handler.button.MouseEnter += handler.OnButtonMouseEnter;
+            handler.button.MouseLeave += handler.OnButtonMouseLeave;
         }
         private void RestartScrollTimer()
         {
