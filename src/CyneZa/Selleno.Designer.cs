@@ -71,12 +71,12 @@ namespace CyneZa
             reportTabPage = new TabPage();
             reportTitleLabel = new Label();
             reportGroupBox = new GroupBox();
-            exportButton2 = new Button();
+            startExamButton = new Button();
             chartGroupBox = new GroupBox();
-            chartButtonOne = new Button();
-            chartButtonTwo = new Button();
-            chartButtonThree = new Button();
-            chartButtonFour = new Button();
+            subjectButtonFour = new Button();
+            subjectButtonTwo = new Button();
+            subjectButtonThree = new Button();
+            subjectButtonOne = new Button();
             chartLabelOne = new Label();
             chartLabelTwo = new Label();
             chartLabelThree = new Label();
@@ -226,7 +226,7 @@ namespace CyneZa
             gradeLinkSeven = new LinkLabel();
             gradeLinkEight = new LinkLabel();
             gradesSummaryLabel = new Label();
-            exportButton = new Button();
+            startGradeExamButton = new Button();
             gradesExportButton = new Button();
             gradesNoteLabel = new Label();
             gradesInfoLabelA = new Label();
@@ -968,7 +968,7 @@ namespace CyneZa
             reportTabPage.Controls.Add(gradesGrid);
             reportTabPage.Controls.Add(reportGroupBox);
             reportTabPage.Controls.Add(resultsRichBox);
-            reportTabPage.Controls.Add(exportButton2);
+            reportTabPage.Controls.Add(startExamButton);
             reportTabPage.Controls.Add(introSubmitButton);
             reportTabPage.Controls.Add(nextPageButton);
             reportTabPage.Controls.Add(resultsButton);
@@ -1002,21 +1002,21 @@ namespace CyneZa
             reportGroupBox.Text = "Details";
             reportGroupBox.TabStop = false;
             // 
-            // exportButton2
+            // startExamButton
             // 
-            exportButton2.Location = new Point(10, 452);
-            exportButton2.Name = "exportButton2";
-            exportButton2.Size = new Size(150, 34);
-            exportButton2.TabIndex = 6;
-            exportButton2.Text = "Start exam";
-            exportButton2.Click += OnStartExamClick;
+            startExamButton.Location = new Point(10, 452);
+            startExamButton.Name = "startExamButton";
+            startExamButton.Size = new Size(150, 34);
+            startExamButton.TabIndex = 6;
+            startExamButton.Text = "Start exam";
+            startExamButton.Click += OnStartExamClick;
             // 
             // chartGroupBox
             // 
-            chartGroupBox.Controls.Add(chartButtonFour);
-            chartGroupBox.Controls.Add(chartButtonTwo);
-            chartGroupBox.Controls.Add(chartButtonThree);
-            chartGroupBox.Controls.Add(chartButtonOne);
+            chartGroupBox.Controls.Add(subjectButtonOne);
+            chartGroupBox.Controls.Add(subjectButtonTwo);
+            chartGroupBox.Controls.Add(subjectButtonThree);
+            chartGroupBox.Controls.Add(subjectButtonFour);
             chartGroupBox.Controls.Add(chartLabelOne);
             chartGroupBox.Controls.Add(chartLabelTwo);
             chartGroupBox.Controls.Add(chartLabelThree);
@@ -1027,41 +1027,41 @@ namespace CyneZa
             chartGroupBox.Text = "Subjects";
             chartGroupBox.TabStop = false;
             // 
-            // chartButtonOne
+            // subjectButtonFour
             // 
-            chartButtonOne.Location = new Point(490, 25);
-            chartButtonOne.Name = "chartButtonOne";
-            chartButtonOne.Size = new Size(150, 34);
-            chartButtonOne.TabIndex = 3;
-            chartButtonOne.Text = "Subject 4";
-            chartButtonOne.Click += ShowFourthSubjectPage;
+            subjectButtonFour.Location = new Point(490, 25);
+            subjectButtonFour.Name = "subjectButtonFour";
+            subjectButtonFour.Size = new Size(150, 34);
+            subjectButtonFour.TabIndex = 3;
+            subjectButtonFour.Text = "Subject 4";
+            subjectButtonFour.Click += ShowFourthSubjectPage;
             // 
-            // chartButtonTwo
+            // subjectButtonTwo
             // 
-            chartButtonTwo.Location = new Point(170, 25);
-            chartButtonTwo.Name = "chartButtonTwo";
-            chartButtonTwo.Size = new Size(150, 34);
-            chartButtonTwo.TabIndex = 1;
-            chartButtonTwo.Text = "Subject 2";
-            chartButtonTwo.Click += ShowSecondSubjectPage;
+            subjectButtonTwo.Location = new Point(170, 25);
+            subjectButtonTwo.Name = "subjectButtonTwo";
+            subjectButtonTwo.Size = new Size(150, 34);
+            subjectButtonTwo.TabIndex = 1;
+            subjectButtonTwo.Text = "Subject 2";
+            subjectButtonTwo.Click += ShowSecondSubjectPage;
             // 
-            // chartButtonThree
+            // subjectButtonThree
             // 
-            chartButtonThree.Location = new Point(330, 25);
-            chartButtonThree.Name = "chartButtonThree";
-            chartButtonThree.Size = new Size(150, 34);
-            chartButtonThree.TabIndex = 2;
-            chartButtonThree.Text = "Subject 3";
-            chartButtonThree.Click += ShowThirdSubjectPage;
+            subjectButtonThree.Location = new Point(330, 25);
+            subjectButtonThree.Name = "subjectButtonThree";
+            subjectButtonThree.Size = new Size(150, 34);
+            subjectButtonThree.TabIndex = 2;
+            subjectButtonThree.Text = "Subject 3";
+            subjectButtonThree.Click += ShowThirdSubjectPage;
             // 
-            // chartButtonFour
+            // subjectButtonOne
             // 
-            chartButtonFour.Location = new Point(10, 25);
-            chartButtonFour.Name = "chartButtonFour";
-            chartButtonFour.Size = new Size(150, 34);
-            chartButtonFour.TabIndex = 0;
-            chartButtonFour.Text = "Subject 1";
-            chartButtonFour.Click += ShowFirstSubjectPage;
+            subjectButtonOne.Location = new Point(10, 25);
+            subjectButtonOne.Name = "subjectButtonOne";
+            subjectButtonOne.Size = new Size(150, 34);
+            subjectButtonOne.TabIndex = 0;
+            subjectButtonOne.Text = "Subject 1";
+            subjectButtonOne.Click += ShowFirstSubjectPage;
             // 
             // chartLabelOne
             // 
@@ -1868,7 +1868,7 @@ namespace CyneZa
             feedbackTabPage.Controls.Add(filterComboBox);
             feedbackTabPage.Controls.Add(quizProgressBar);
             feedbackTabPage.Controls.Add(gradesButton);
-            feedbackTabPage.Controls.Add(exportButton);
+            feedbackTabPage.Controls.Add(startGradeExamButton);
             feedbackTabPage.Controls.Add(submitButton);
             feedbackTabPage.Controls.Add(notesSaveButton);
             feedbackTabPage.Controls.Add(gradesNoteLabel);
@@ -2194,7 +2194,7 @@ namespace CyneZa
             gradesGrid.Size = new Size(860, 110);
             gradesGrid.TabIndex = 3;
             gradesGrid.CellClick += FillDetailsFromSearchRow;
-            gradesGrid.CellDoubleClick += FillDetailsFromSearchRowCopy;
+            gradesGrid.CellDoubleClick += FillDetailsFromDoubleClickedSearchRow;
             // 
             // gradesGroupBox
             // 
@@ -2318,14 +2318,14 @@ namespace CyneZa
             gradesSummaryLabel.Size = new Size(300, 22);
             gradesSummaryLabel.TabIndex = 1;
             // 
-            // exportButton
+            // startGradeExamButton
             // 
-            exportButton.Location = new Point(170, 372);
-            exportButton.Name = "exportButton";
-            exportButton.Size = new Size(150, 34);
-            exportButton.TabIndex = 9;
-            exportButton.Text = "Start exam";
-            exportButton.Click += OnStartGradeExamClick;
+            startGradeExamButton.Location = new Point(170, 372);
+            startGradeExamButton.Name = "startGradeExamButton";
+            startGradeExamButton.Size = new Size(150, 34);
+            startGradeExamButton.TabIndex = 9;
+            startGradeExamButton.Text = "Start exam";
+            startGradeExamButton.Click += OnStartGradeExamClick;
             // 
             // gradesExportButton
             // 

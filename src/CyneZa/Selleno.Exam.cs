@@ -265,7 +265,7 @@ namespace CyneZa
 
         private void HandleFinishClick(object sender, EventArgs e)
         {
-            LoadSelectedUserDetails();
+            LoadSelectedTutorDetails();
         }
 
         private void OnNoOpClick(object sender, EventArgs e)
@@ -393,16 +393,16 @@ namespace CyneZa
 
         private void OnStartGradeExamClick(object sender, EventArgs e)
         {
-            // exportButton is re-enabled on every early return and on failure. It stays disabled
-            // only when an exam actually starts.
+            // startGradeExamButton is re-enabled on every early return and on failure. It stays
+            // disabled only when an exam actually starts.
             LockFormForSession();
-            exportButton.Enabled = false;
+            startGradeExamButton.Enabled = false;
             actionLabel.Text = StringCache.CachedString631();
             dateLabel.Text = StringCache.CachedString632();
             dateLabel.ForeColor = Color.Red;
-            chartButtonTwo.Visible = false;
-            chartButtonThree.Visible = false;
-            chartButtonOne.Visible = false;
+            subjectButtonTwo.Visible = false;
+            subjectButtonThree.Visible = false;
+            subjectButtonFour.Visible = false;
             try
             {
                 string user = userIdLabel.Text.Trim();
@@ -411,7 +411,7 @@ namespace CyneZa
                 if (string.IsNullOrWhiteSpace(filter) || string.IsNullOrWhiteSpace(grade))
                 {
                     MessageBox.Show(StringCache.CachedString633(), StringCache.CachedString634(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    exportButton.Enabled = true;
+                    startGradeExamButton.Enabled = true;
                     return;
                 }
                 // An existing record for this user, grade and filter blocks a new attempt before
@@ -419,7 +419,7 @@ namespace CyneZa
                 if (HasMatchingRecord(user, grade, filter))
                 {
                     MessageBox.Show(StringCache.CachedString635(), StringCache.CachedString636(), MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    exportButton.Enabled = true;
+                    startGradeExamButton.Enabled = true;
                     return;
                 }
                 filterLabel.Visible = true;
@@ -432,7 +432,7 @@ namespace CyneZa
             }
             catch (Exception ex)
             {
-                exportButton.Enabled = true;
+                startGradeExamButton.Enabled = true;
                 MessageBox.Show(StringCache.CachedString637() + ex.Message, StringCache.ErrorTitle(), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
@@ -575,12 +575,12 @@ namespace CyneZa
             LockFormForSession();
             quizStartButton.Enabled = false;
             actionLabel.Text = StringCache.CachedString649();
-            chartButtonTwo.Visible = false;
-            chartButtonThree.Visible = false;
-            chartButtonOne.Visible = false;
+            subjectButtonTwo.Visible = false;
+            subjectButtonThree.Visible = false;
+            subjectButtonFour.Visible = false;
             dateLabel.Text = StringCache.CachedString650() + quizInfoLabelE.Text;
             reportLabelSeven.Text = quizInfoLabelG.Text;
-            chartButtonFour.Text = StringCache.CachedString651();
+            subjectButtonOne.Text = StringCache.CachedString651();
             try
             {
                 string tableName = StringCache.CachedString652();
@@ -812,8 +812,8 @@ namespace CyneZa
         private void FinishExam()
         {
             mainTabs.SelectedIndex = 1;
-            exportButton2.Enabled = true;
-            exportButton.Enabled = true;
+            startExamButton.Enabled = true;
+            startGradeExamButton.Enabled = true;
             quizStartButton.Enabled = true;
             // The tab and button resets run on every call. The score step runs only while
             // examFinished is false, and it sets examFinished so that step happens at most once.

@@ -90,11 +90,11 @@ namespace CyneZa
                     return;
                 }
 
-                chartButtonTwo.Visible = false;
-                chartButtonThree.Visible = false;
-                chartButtonOne.Visible = false;
+                subjectButtonTwo.Visible = false;
+                subjectButtonThree.Visible = false;
+                subjectButtonFour.Visible = false;
                 dateLabel.Text = StringCache.Mx();
-                chartButtonFour.Text = StringCache.CachedString414();
+                subjectButtonOne.Text = StringCache.CachedString414();
                 reportLabelSeven.Text = StringCache.MY();
                 StartExamSession();
                 StartDemoCountdown(theoryPercent);
@@ -110,7 +110,7 @@ namespace CyneZa
 
         private async void OnStartExamClick(object sender, EventArgs e)
         {
-            exportButton2.Enabled = false;
+            startExamButton.Enabled = false;
             actionLabel.Text = StringCache.CachedString631();
             try
             {
@@ -119,7 +119,7 @@ namespace CyneZa
                 if (CountRecords(studentId, studentName) >= 1)
                 {
                     MessageBox.Show(StringCache.Mz(), StringCache.mA(), MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    exportButton2.Enabled = true;
+                    startExamButton.Enabled = true;
                     return;
                 }
 
@@ -148,7 +148,7 @@ namespace CyneZa
                 if (selectedSubjects.Count == 0)
                 {
                     MessageBox.Show("Please select at least one subject.", "Selleno", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    exportButton2.Enabled = true;
+                    startExamButton.Enabled = true;
                     return;
                 }
 
@@ -164,7 +164,7 @@ namespace CyneZa
                             checkBox.Enabled = false;
                         }
                     }
-                    exportButton2.Enabled = true;
+                    startExamButton.Enabled = true;
                     return;
                 }
 
@@ -173,19 +173,19 @@ namespace CyneZa
                 string thirdSubject = selectedSubjects.ElementAtOrDefault(2) ?? "";
                 string fourthSubject = selectedSubjects.ElementAtOrDefault(3) ?? "";
 
-                chartButtonFour.Text = firstSubject;
-                chartButtonTwo.Text = secondSubject;
-                chartButtonThree.Text = thirdSubject;
-                chartButtonOne.Text = fourthSubject;
+                subjectButtonOne.Text = firstSubject;
+                subjectButtonTwo.Text = secondSubject;
+                subjectButtonThree.Text = thirdSubject;
+                subjectButtonFour.Text = fourthSubject;
                 resourceLinkEight.Text = firstSubject;
                 resourceLinkSix.Text = secondSubject;
                 resourceLinkFour.Text = thirdSubject;
                 resourceLinkTwo.Text = fourthSubject;
 
-                chartButtonFour.Visible = !string.IsNullOrEmpty(firstSubject);
-                chartButtonTwo.Visible = !string.IsNullOrEmpty(secondSubject);
-                chartButtonThree.Visible = !string.IsNullOrEmpty(thirdSubject);
-                chartButtonOne.Visible = !string.IsNullOrEmpty(fourthSubject);
+                subjectButtonOne.Visible = !string.IsNullOrEmpty(firstSubject);
+                subjectButtonTwo.Visible = !string.IsNullOrEmpty(secondSubject);
+                subjectButtonThree.Visible = !string.IsNullOrEmpty(thirdSubject);
+                subjectButtonFour.Visible = !string.IsNullOrEmpty(fourthSubject);
 
                 notesTitleLabel.Visible = true;
                 percentProgressBar.Visible = true;
@@ -200,14 +200,14 @@ namespace CyneZa
                 ClearChoices(fourthSession);
                 ClearChoices(currentSession);
 
-                reportLabelSeven.Text = chartButtonFour.Text;
+                reportLabelSeven.Text = subjectButtonOne.Text;
                 mainTabs.SelectedIndex = 2;
                 StartSubjectCountdown();
                 LockFormForSession();
             }
             catch (Exception ex)
             {
-                exportButton2.Enabled = true;
+                startExamButton.Enabled = true;
                 MessageBox.Show(StringCache.mD() + ex.Message, StringCache.ak(), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally

@@ -189,11 +189,11 @@ namespace CyneZa
         this.skipButton, this.hintButton, this.previousButton, this.nextButton, this.submitButton, this.startButton,
         this.registerButton, this.loginButton, this.exitButton, this.feedbackCloseButton, this.feedbackCancelButton, this.feedbackSendButton,
         this.clearButton, this.loadButton, this.saveButton, this.nextPageButton, this.notesSaveButton, this.backButton,
-        this.viewHistoryButton, this.footerButton, this.exportButton2, this.gradesButton, this.introResetButton, this.exportButton,
+        this.viewHistoryButton, this.footerButton, this.startExamButton, this.gradesButton, this.introResetButton, this.startGradeExamButton,
         this.gradesExportButton, this.resultsButton, this.quizResumeButton, this.notesLoadButton, this.feedbackResetButton, this.quizStartButton,
         this.quizPauseButton, this.quizStopButton, this.optionButtonA, this.optionButtonB, this.optionButtonC, this.optionButtonD,
-        this.optionButtonE, this.optionButtonF, this.optionButtonG, this.optionButtonH, this.chartButtonFour, this.chartButtonTwo,
-        this.chartButtonThree, this.chartButtonOne
+        this.optionButtonE, this.optionButtonF, this.optionButtonG, this.optionButtonH, this.subjectButtonOne, this.subjectButtonTwo,
+        this.subjectButtonThree, this.subjectButtonFour
             };
 
             foreach (Button btn in permittedButtons)
@@ -533,14 +533,14 @@ namespace CyneZa
 
         private void OnRefreshAndCopy(object sender, EventArgs e)
         {
-            LoadUserList();
+            LoadTutorList();
 
             this.statusLabel.Text = this.hintButton.Text;
             this.dashboardTabs.SelectedIndex = 1;
         }
 
 
-        private void LoadUserList()
+        private void LoadTutorList()
         {
             try
             {
@@ -628,11 +628,11 @@ namespace CyneZa
             }
             this.statusLabel.Text = this.nextButton.Text;
 
-            this.LoadSelectedUserDetails();
+            this.LoadSelectedTutorDetails();
             this.dashboardTabs.SelectedIndex = 3;
         }
 
-        private void LoadSelectedUserDetails()
+        private void LoadSelectedTutorDetails()
         {
             try
             {
@@ -698,25 +698,25 @@ namespace CyneZa
 
         private void ShowFirstSubjectPage(object sender, EventArgs e)
         {
-            this.reportLabelSeven.Text = this.chartButtonFour.Text;
+            this.reportLabelSeven.Text = this.subjectButtonOne.Text;
             this.chartTabControl.SelectedIndex = 0;
         }
 
         private void ShowSecondSubjectPage(object sender, EventArgs e)
         {
-            this.optionLabelI.Text = this.chartButtonTwo.Text;
+            this.optionLabelI.Text = this.subjectButtonTwo.Text;
             this.chartTabControl.SelectedIndex = 1;
         }
 
         private void ShowThirdSubjectPage(object sender, EventArgs e)
         {
-            this.optionLabelP.Text = this.chartButtonThree.Text;
+            this.optionLabelP.Text = this.subjectButtonThree.Text;
             this.chartTabControl.SelectedIndex = 2;
         }
 
         private void ShowFourthSubjectPage(object sender, EventArgs e)
         {
-            this.optionLabelV.Text = this.chartButtonOne.Text;
+            this.optionLabelV.Text = this.subjectButtonFour.Text;
             this.chartTabControl.SelectedIndex = 3;
         }
 

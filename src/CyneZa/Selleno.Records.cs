@@ -314,7 +314,7 @@ namespace CyneZa
         }
         private void OnBackLinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            LoadUserList();
+            LoadTutorList();
             statusLabel.Text = hintButton.Text;
             dashboardTabs.SelectedIndex = 1;
         }
@@ -475,7 +475,7 @@ namespace CyneZa
             detailStatusLabel.Text = r.Cells[StringCache.CachedString428()].Value?.ToString() ?? StringCache.ai();
         }
 
-        private void FillDetailsFromSearchRowCopy(object sender, DataGridViewCellEventArgs e)
+        private void FillDetailsFromDoubleClickedSearchRow(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex < 0) return;
             DataGridViewRow r = gradesGrid.Rows[e.RowIndex];

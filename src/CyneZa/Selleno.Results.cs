@@ -36,8 +36,8 @@ namespace CyneZa
 			// The tab switch and button enabling happen before the duplicate check, so they also
 			// apply when the save is refused.
 			mainTabs.SelectedIndex = 1;
-			exportButton2.Enabled = true;
-			exportButton.Enabled = true;
+			startExamButton.Enabled = true;
+			startGradeExamButton.Enabled = true;
 			quizStartButton.Enabled = true;
 
 			string firstName = userIdLabel.Text.Trim();
@@ -81,13 +81,13 @@ namespace CyneZa
 					var examTuples = new[]
 					{
 						(session: firstSession,
-						label: chartButtonFour.Text),
+						label: subjectButtonOne.Text),
 						(session: secondSession,
-						label: chartButtonTwo.Text),
+						label: subjectButtonTwo.Text),
 						(session: thirdSession,
-						label: chartButtonThree.Text),
+						label: subjectButtonThree.Text),
 						(session: fourthSession,
-						label: chartButtonOne.Text)
+						label: subjectButtonFour.Text)
 					};
 
 					var examLabels = new List<string>();
@@ -132,7 +132,7 @@ namespace CyneZa
 						}
 					}
 
-					scoreText = $"{chartButtonFour.Text}{StringCache.CachedString675()}{score}";
+					scoreText = $"{subjectButtonOne.Text}{StringCache.CachedString675()}{score}";
 					finalScore = score;
 					totalPossible = firstSession.Questions.Rows.Count;
 				}

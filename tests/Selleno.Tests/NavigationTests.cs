@@ -48,7 +48,7 @@ namespace Selleno.Tests
             {
                 var chartTabs = Ui.Field<TabControl>(form, "chartTabControl");
                 Ui.Field<TabControl>(form, "mainTabs").SelectedIndex = 2;
-                foreach (var (name, page, title) in new[] { ("chartButtonOne", 3, "optionLabelV"), ("chartButtonThree", 2, "optionLabelP"), ("chartButtonTwo", 1, "optionLabelI"), ("chartButtonFour", 0, "reportLabelSeven") })
+                foreach (var (name, page, title) in new[] { ("subjectButtonFour", 3, "optionLabelV"), ("subjectButtonThree", 2, "optionLabelP"), ("subjectButtonTwo", 1, "optionLabelI"), ("subjectButtonOne", 0, "reportLabelSeven") })
                 {
                     var button = Ui.Field<Button>(form, name);
                     button.PerformClick();
