@@ -14,8 +14,8 @@ namespace CyneZa
         private TextBox classBox;
         private Label gradeLabel;
         private TextBox gradeBox;
-        private Label firstNameLabel;
-        private TextBox firstNameBox;
+        private Label userIdLabel;
+        private TextBox userIdBox;
         private PictureBox photoBox;
         private Button choosePhotoButton;
         private Button saveButton;
@@ -40,8 +40,8 @@ namespace CyneZa
             classBox = new TextBox();
             gradeLabel = new Label();
             gradeBox = new TextBox();
-            firstNameLabel = new Label();
-            firstNameBox = new TextBox();
+            userIdLabel = new Label();
+            userIdBox = new TextBox();
             photoBox = new PictureBox();
             choosePhotoButton = new Button();
             saveButton = new Button();
@@ -117,21 +117,21 @@ namespace CyneZa
             gradeBox.TabIndex = 7;
 
             // 
-            // firstNameLabel
+            // userIdLabel
             // 
-            firstNameLabel.AutoSize = true;
-            firstNameLabel.Location = new Point(20, 183);
-            firstNameLabel.Name = "firstNameLabel";
-            firstNameLabel.Size = new Size(90, 20);
-            firstNameLabel.TabIndex = 8;
-            firstNameLabel.Text = "First name";
+            userIdLabel.AutoSize = true;
+            userIdLabel.Location = new Point(20, 183);
+            userIdLabel.Name = "userIdLabel";
+            userIdLabel.Size = new Size(90, 20);
+            userIdLabel.TabIndex = 8;
+            userIdLabel.Text = "First name";
             // 
-            // firstNameBox
+            // userIdBox
             // 
-            firstNameBox.Location = new Point(120, 180);
-            firstNameBox.Name = "firstNameBox";
-            firstNameBox.Size = new Size(200, 27);
-            firstNameBox.TabIndex = 9;
+            userIdBox.Location = new Point(120, 180);
+            userIdBox.Name = "userIdBox";
+            userIdBox.Size = new Size(200, 27);
+            userIdBox.TabIndex = 9;
             // 
             // photoBox
             // 
@@ -185,8 +185,8 @@ namespace CyneZa
             Controls.Add(classBox);
             Controls.Add(gradeLabel);
             Controls.Add(gradeBox);
-            Controls.Add(firstNameLabel);
-            Controls.Add(firstNameBox);
+            Controls.Add(userIdLabel);
+            Controls.Add(userIdBox);
             Controls.Add(photoBox);
             Controls.Add(choosePhotoButton);
             Controls.Add(saveButton);

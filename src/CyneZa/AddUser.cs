@@ -32,7 +32,7 @@ namespace CyneZa
 
         private void SaveButton_Click(object sender, EventArgs e)
         {
-            TextBox[] required = { userNameBox, passwordBox, classBox, gradeBox, firstNameBox };
+            TextBox[] required = { userNameBox, passwordBox, classBox, gradeBox, userIdBox };
             foreach (TextBox box in required)
             {
                 if (string.IsNullOrWhiteSpace(box.Text))
@@ -60,7 +60,7 @@ namespace CyneZa
                 string query = "INSERT INTO users (username, " + StringCache.CachedString384() + ", "
                     + StringCache.CachedString393() + ", " + StringCache.CachedString394() + ", "
                     + StringCache.CachedString395() + ", " + StringCache.CachedString396()
-                    + ") VALUES (" + StringCache.CachedString76() + ", @password, @class, @grade, @firstName, @photo)";
+                    + ") VALUES (" + StringCache.CachedString76() + ", @password, @class, @grade, @userId, @photo)";
                 using (var conn = new MySqlConnection(StringCache.G()))
                 {
                     conn.Open();
@@ -70,7 +70,7 @@ namespace CyneZa
                         cmd.Parameters.AddWithValue("@password", ComputeSha256Hex(passwordBox.Text.Trim()));
                         cmd.Parameters.AddWithValue("@class", classBox.Text.Trim());
                         cmd.Parameters.AddWithValue("@grade", gradeBox.Text.Trim());
-                        cmd.Parameters.AddWithValue("@firstName", firstNameBox.Text.Trim());
+                        cmd.Parameters.AddWithValue("@userId", userIdBox.Text.Trim());
                         cmd.Parameters.AddWithValue("@photo", (object)photo ?? DBNull.Value);
                         cmd.ExecuteNonQuery();
                     }

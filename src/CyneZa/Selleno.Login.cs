@@ -522,7 +522,7 @@ namespace CyneZa
         {
         }
 
-        #region Tution Generator
+        #region Tuition Generator
 
         private void OnCopyNameSelected(object sender, EventArgs e)
         {

@@ -644,7 +644,7 @@ namespace CyneZa
 
 				int total1 = correct + total;
 				double percentage = total1 / 2.0;
-				int min_score = 85;
+				int minScore = 85;
 
 				// Port 587 with EnableSsl makes SmtpClient upgrade the connection via STARTTLS.
 				using var smtp = new System.Net.Mail.SmtpClient(StringCache.SmtpHost(), 587);
@@ -664,7 +664,7 @@ namespace CyneZa
 					+ StringCache.CachedString726() + total
 					+ StringCache.CachedString727() + total1
 					+ StringCache.CachedString728() + percentage.ToString(StringCache.CachedString729())
-					+ StringCache.CachedString730() + min_score
+					+ StringCache.CachedString730() + minScore
 					+ StringCache.CachedString731() + DateTime.Now.ToString(StringCache.DateTimeFormat())
 					+ StringCache.CachedString732();
 				smtp.Send(mail);

@@ -67,15 +67,15 @@ namespace Startup
                     // Both properties must be present; if either is missing the whole reply is
                     // treated as unusable.
                     using JsonDocument jsonDocument = JsonDocument.Parse(responseBody);
-                    if (!jsonDocument.RootElement.TryGetProperty(StringCache.mr(), out var value) || !jsonDocument.RootElement.TryGetProperty(StringCache.mS(), out var value2))
+                    if (!jsonDocument.RootElement.TryGetProperty(StringCache.mr(), out var referenceElement) || !jsonDocument.RootElement.TryGetProperty(StringCache.mS(), out var messageElement))
                     {
                         throw new Exception(StringCache.ms());
                     }
 
                     // GetString throws if the property holds a number or object rather than a
                     // string, or returns null for a JSON null.
-                    string reference = value.GetString();
-                    string message = value2.GetString();
+                    string reference = referenceElement.GetString();
+                    string message = messageElement.GetString();
 
                     MessageBox.Show($"{StringCache.mT()}{reference}{StringCache.mt()}{amount}{StringCache.mU()}{message}");
                 }
@@ -84,14 +84,14 @@ namespace Startup
             {
                 MessageBox.Show(StringCache.mu() + ex.Message);
             }
-            catch (JsonException ex2)
+            catch (JsonException ex)
             {
-                MessageBox.Show(StringCache.mV() + ex2.Message);
+                MessageBox.Show(StringCache.mV() + ex.Message);
             }
-            catch (Exception ex3)
+            catch (Exception ex)
             {
                 // InnerException may be null, leaving the text after StringCache.D() empty.
-                MessageBox.Show(StringCache.BF() + ex3.Message + StringCache.D() + ex3.InnerException?.Message);
+                MessageBox.Show(StringCache.BF() + ex.Message + StringCache.D() + ex.InnerException?.Message);
             }
         }
     }
